@@ -164,6 +164,8 @@ namespace Rallavan.Mono.Infrastructure.Model
 		Blob = 0,
 		
 		ParsedData = 1,
+		
+		RemoveBeforeAdd = 2,
 	}
 	
 	public enum SecondaryAnswerId : byte {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Rallavan.Mono.Infrastructure.Attributes;
 using Rallavan.Mono.Infrastructure.Interfaces;
 using Rallavan.Mono.Infrastructure.Model;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
-using System.Windows.Controls;
 using System.Xml.Serialization;
 
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.ViewModel;
-using Rallavan.Mono.Infrastructure.Model.Application;
 
 namespace Rallavan.Mono.Infrastructure.Model
 {

@@ -4,15 +4,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Transactions;
 using System.Xml.Linq;
-using Rallavan.Mono.Infrastructure.Exceptions;
 using Rallavan.Mono.Infrastructure.Extensions;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Services;
-using Rallavan.Mono.Infrastructure.Services.BitConverting;
-using Rallavan.Mono.Infrastructure.Services.Detection;
-using Rallavan.Mono.Infrastructure.Services.Translations;
-using Rallavan.Mono.Infrastructure.Helpers;
-using Rallavan.Mono.Infrastructure.Entities;
 
  
 

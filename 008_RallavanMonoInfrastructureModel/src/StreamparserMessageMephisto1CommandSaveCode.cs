@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Common;
 
 namespace Rallavan.Mono.Infrastructure.Model
 {

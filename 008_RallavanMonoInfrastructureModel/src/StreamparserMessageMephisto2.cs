@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Rallavan.Enterprise.MonoTraceHandling;
 
 using Rallavan.Mono.Infrastructure.Interfaces;
 

@@ -2,7 +2,6 @@ namespace Rallavan.Mono.Infrastructure.Model
 {
     using System.Linq;
 
-    using Rallavan.Mono.Infrastructure.Block;
 
     /// <summary>
     /// Acknowledgement with message code 0x75; its only payload byte holds the code of the message

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Rallavan.Mono.Library;
 using Rallavan.Mono.Infrastructure;
 using Rallavan.Mono.Infrastructure.Interfaces;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using Rallavan.Mono.Infrastructure.Helper;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Component;
 
 
 namespace Rallavan.Mono.Infrastructure.Model

@@ -13,7 +13,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CGetVersions
 
-		public partial class CGetVersions : StreamparserMessage.Block
+		public partial class CGetVersions : Block
 		{
 			/// <summary>
 			/// Each property maps to the one item whose UniqueName, cut before its last uppercase
@@ -124,7 +124,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 		/// A block holding one byte of a serial number. The same block type repeats once per
 		/// character or byte.
 		/// </summary>
-		public class CPicSerial : StreamparserMessage.Block
+		public class CPicSerial : Block
 		{
 			public Byte ItemPicSerialItem
 			{
@@ -149,7 +149,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 		/// One character of the measuring software version, held as a byte. This block type sits
 		/// beside CDlsSoftwareVersionInterface.
 		/// </summary>
-		public class CDlsSoftwareVersionMeasure : StreamparserMessage.Block
+		public class CDlsSoftwareVersionMeasure : Block
 		{
 			public Byte ItemDlsSoftwareVersionMeasureChar
 			{
@@ -167,7 +167,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CDlsSoftwareVersionInterface
 
-		public class CDlsSoftwareVersionInterface : StreamparserMessage.Block
+		public class CDlsSoftwareVersionInterface : Block
 		{
 			/// <summary>
 			/// The same unboxing rule applies: Value must be a boxed Byte, or the read throws.
@@ -186,7 +186,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CDlsSerial
 
-		public class CDlsSerial : StreamparserMessage.Block
+		public class CDlsSerial : Block
 		{
 			/// <summary>
 			/// This matches "DlsSerialItem" exactly, so it never matches "PicSerialItem" or other
@@ -206,7 +206,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CMephistoNr
 
-		public class CMephistoNr : StreamparserMessage.Block
+		public class CMephistoNr : Block
 		{
 			/// <summary>
 			/// This is the per-byte counterpart of CGetVersions.MephistoNrGui, read with the same
@@ -226,7 +226,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CColibriMac
 
-		public class CColibriMac : StreamparserMessage.Block
+		public class CColibriMac : Block
 		{
 			/// <summary>
 			/// Same rule as above. A missing "ColibriMacItem" makes .Value throw instead of
@@ -246,7 +246,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CAbsEncSerial
 
-		public class CAbsEncSerial : StreamparserMessage.Block
+		public class CAbsEncSerial : Block
 		{
 			/// <summary>
 			/// Same rule as above. Duplicate "AbsEncSerialItem" prefixes make SingleOrDefault
@@ -266,7 +266,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 
 		#region Class CPendelSerial
 
-		public class CPendelSerial : StreamparserMessage.Block
+		public class CPendelSerial : Block
 		{
 			/// <summary>
 			/// Same rule as above, keyed on "PendelSerialItem".

@@ -5,7 +5,6 @@ namespace Rallavan.Mono.Infrastructure.Model
     using Rallavan.Mono.Infrastructure;
     using Rallavan.Mono.Infrastructure.Extensions;
     using Rallavan.Mono.Infrastructure.Interfaces;
-    using Rallavan.Mono.Infrastructure.ItemBlock;
     public class StreamparserMessageMephisto2AnswerStatus : StreamparserMessage
     {
         public StreamparserMessageMephisto2AnswerStatus()

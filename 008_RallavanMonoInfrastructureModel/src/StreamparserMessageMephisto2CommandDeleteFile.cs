@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Rallavan.Mono.Infrastructure;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.AbstractClasses;
 
 namespace Rallavan.Mono.Infrastructure.Model
 {

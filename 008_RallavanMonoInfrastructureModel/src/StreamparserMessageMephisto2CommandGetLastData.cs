@@ -1,6 +1,3 @@
-using Rallavan.Mono.Infrastructure.Accessories;
-using Rallavan.Mono.Infrastructure.Accessories.Comparers;
-using Rallavan.Mono.Infrastructure.Enums;
 using Rallavan.Mono.Infrastructure.Interfaces;
 
 namespace Rallavan.Mono.Infrastructure.Model

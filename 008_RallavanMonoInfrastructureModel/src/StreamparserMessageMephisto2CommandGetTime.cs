@@ -1,6 +1,4 @@
-using System.IO.Ports;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Communication;
 
 namespace Rallavan.Mono.Infrastructure.Model
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using Rallavan.Mono.Infrastructure.Accessories;
-using Rallavan.Mono.Infrastructure.Accessories.Comparers;
-using Rallavan.Mono.Infrastructure.Enums;
 using Rallavan.Mono.Infrastructure.Interfaces;
 
 namespace Rallavan.Mono.Infrastructure.Model

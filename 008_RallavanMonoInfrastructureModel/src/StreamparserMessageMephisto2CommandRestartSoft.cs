@@ -1,7 +1,4 @@
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Support;
-using Rallavan.Mono.Infrastructure.Presentation.Logic;
-using Rallavan.Mono.Infrastructure.Data;
 
 namespace Rallavan.Mono.Infrastructure.Model
 {

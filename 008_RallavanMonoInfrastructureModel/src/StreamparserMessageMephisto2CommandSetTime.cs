@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using System.IO.Ports;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Communication;
 
 namespace Rallavan.Mono.Infrastructure.Model
 {

@@ -1,6 +1,5 @@
 using System;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.GlobalVars;
 
 
 namespace Rallavan.Mono.Infrastructure.Model

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using Rallavan.Mono.Infrastructure;
-using Rallavan.Mono.Infrastructure.DynamicReflection;
 using Rallavan.Mono.Infrastructure.Interfaces;
-using Rallavan.Mono.Infrastructure.Action;
 namespace Rallavan.Mono.Infrastructure.Model
 {
 	/// <summary>

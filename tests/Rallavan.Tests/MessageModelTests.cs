@@ -1,0 +1,49 @@
+using System.Linq;
+using Rallavan.Mono.Infrastructure.Extensions;
+using Rallavan.Mono.Infrastructure.Model;
+using Xunit;
+
+namespace Rallavan.Tests
+{
+    public class MessageModelTests
+    {
+        [Fact]
+        public void WritingARepeatedElementRaisesItsMultiplicityCounter()
+        {
+            var nack = new StreamparserMessageMephisto2NAck();
+            Assert.Equal(0, nack.Data.BlockAdditionalInfoMultiplicity);
+            Assert.False(nack.Data.BlockAdditionalInfo[0].IsValidMultiplicity);
+
+            nack.Data.BlockAdditionalInfo[2].ItemInfo = 7;
+
+            Assert.Equal(3, nack.Data.BlockAdditionalInfoMultiplicity);
+            Assert.True(nack.Data.BlockAdditionalInfo[2].IsValidMultiplicity);
+            Assert.False(nack.Data.BlockAdditionalInfo[3].IsValidMultiplicity);
+            Assert.Equal(new byte[] { 0, 0, 7 }, nack.Data.HelperAdditionalInfo);
+            // items report the validity of the block they belong to
+            var info3 = nack.Items.Single(i => i.UniqueName == "InfoR3");
+            Assert.False(info3.IsValidMultiplicity);
+        }
+
+        [Fact]
+        public void AVariantBlockIsValidOnlyForTheModeThatChoosesIt()
+        {
+            var listDir = new StreamparserMessageMephisto2CommandListDir();
+            listDir.Data.ItemMode = DirectoryModeId.Continue;
+            Assert.False(listDir.Data.BlockNewDirectory.IsValid);
+            Assert.False(listDir.Items.Single(i => i.UniqueName == "DirectoryR0").IsValid);
+
+            listDir.Data.ItemMode = DirectoryModeId.NewDirectory;
+            Assert.True(listDir.Data.BlockNewDirectory.IsValid);
+        }
+
+        [Fact]
+        public void TextHelpersTurnBytesIntoTextAndBack()
+        {
+            var bytes = "AB1.MMI".StringToByteArray();
+            Assert.Equal("AB1.MMI", bytes.Concat(new byte[] { 0, 65 }).ToArray().StringFromByteArray());
+            Assert.Equal("0A1F", new byte[] { 0x0A, 0x1F }.ToHex());
+            Assert.Equal("2.05", ((ushort)0x0205).Bcd2MajorMinor());
+        }
+    }
+}
