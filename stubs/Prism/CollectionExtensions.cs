@@ -1,0 +1,24 @@
+// Stands in for Prism 4: Microsoft.Practices.Prism.CollectionExtensions.
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace Microsoft.Practices.Prism
+{
+    /// <summary>
+    /// Extensions on <see cref="Collection{T}"/>.
+    /// </summary>
+    public static class CollectionExtensions
+    {
+        /// <summary>
+        /// Adds each item in order and returns the collection.
+        /// </summary>
+        public static Collection<T> AddRange<T>(this Collection<T> collection, IEnumerable<T> items)
+        {
+            foreach (var item in items)
+            {
+                collection.Add(item);
+            }
+            return collection;
+        }
+    }
+}
