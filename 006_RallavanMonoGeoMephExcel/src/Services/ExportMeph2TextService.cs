@@ -8,7 +8,6 @@ using Rallavan.Mono.Infrastructure.Interfaces;
 using Rallavan.Mono.Infrastructure.Model;
 using Telerik.Windows.Documents.Spreadsheet.FormatProviders;
 using Telerik.Windows.Documents.Spreadsheet.Model;
-using Telerik.Windows.Documents.Spreadsheet.Utilities;
 
 namespace Rallavan.Mono.GeoMephExcel.Services
 {

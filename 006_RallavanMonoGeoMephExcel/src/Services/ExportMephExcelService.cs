@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using System.IO;
 using System.Linq;
-using Rallavan.Mono.Infrastructure.Events;
 using Rallavan.Mono.Infrastructure.Interfaces;
 using Rallavan.Mono.Infrastructure.Model;
 using Telerik.Windows.Documents.Spreadsheet.FormatProviders;
