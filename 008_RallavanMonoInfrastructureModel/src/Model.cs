@@ -296,6 +296,52 @@ namespace Rallavan.Mono.Infrastructure.Model
 		TransitionCosinusoide = 8,
 		
 		TransitionLinear = 9,
+		
+		/// <summary>
+		/// The HST import's own type codes (horizontals 0-3, verticals 0-2, cants 0-2), so that the
+		/// HST export writes back the code that was read; the SBB names and Calculator3D's vertical
+		/// types share the values of the same element kinds (Gerade/LIN = Line, Radius/KONVEX =
+		/// Circle). The ten vertical types of Calculator3D are distinct.
+		/// </summary>
+		Line = 0,
+		
+		Circle = 1,
+		
+		Spiral = 2,
+		
+		Arc = 3,
+		
+		Parabola = 2,
+		
+		Klotoid = 2,
+		
+		Undefined = 10,
+		
+		Gerade = 0,
+		
+		Radius = 1,
+		
+		Klotoide = 2,
+		
+		LIN = 0,
+		
+		KONVEX = 1,
+		
+		PARA = 2,
+		
+		KONKAV = 11,
+		
+		ENDE = 12,
+		
+		NOTEXISTING = 13,
+		
+		VBOG = 14,
+		
+		HSL = 15,
+		
+		HBOG = 16,
+		
+		NOTDEFINED = 17,
 	}
 	
 	public enum TrackGeoModelHorizontalStatus {
@@ -337,6 +383,10 @@ namespace Rallavan.Mono.Infrastructure.Model
 		Wa = 0,
 		
 		We = 1,
+		
+		Abgang = 0,
+		
+		Einmündung = 1,
 	}
 	
 	public enum TrackGeoModelTrackRefSys {
