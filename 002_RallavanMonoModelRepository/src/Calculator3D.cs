@@ -120,6 +120,7 @@ namespace Rallavan.Mono.ModelRepository
             // placed at the previous start shifted by the previous Length3D. For example, Length3D
             // values of 50 and 30 put the second start at x=50 and the third at x=80.
             var horis = model.Horizontals.Where(r => r.TrackId == trackId).OrderBy(r => r.PosBegin3D).ToList();
+            if (horis.Count == 1) TRepository[horis[0]] = new Transform3DGroup(); // a chain of one never enters the loop
             for (int ii = 0; ii < horis.Count - 1; ii++)
             {
                 if (ii == 0)
@@ -153,6 +154,7 @@ namespace Rallavan.Mono.ModelRepository
         private static void ConcatNivellGeom(TrackGeoModel model, int trackId)
         {
             var verts = model.Verticals.Where(r => r.TrackId == trackId).OrderBy(r => r.Pos3D).ToList();
+            if (verts.Count == 1) TRepository[verts[0]] = new Transform3DGroup(); // a chain of one never enters the loop
             for (int ii = 0; ii < verts.Count - 1; ii++)
             {
                 if (ii == 0)
