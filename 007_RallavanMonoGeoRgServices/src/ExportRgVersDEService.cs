@@ -161,7 +161,7 @@ namespace Rallavan.Mono.GeoRg.Services
 				using (
 					var streamSave =
 						new FileStream(
-						Path.GetDirectoryName(filename) + "\\" +
+						Path.GetDirectoryName(filename) + Path.DirectorySeparatorChar +
 						Path.GetFileNameWithoutExtension(filename) + string.Format("-{0:yyyMMdd-HHmmss}", DateTime.Now) + Path.GetExtension(filename),
 						FileMode.OpenOrCreate,FileAccess.Write))
 				{

@@ -8,6 +8,7 @@ using Rallavan.Mono.Infrastructure.Model;
 
 namespace Rallavan.Mono.GeoHst.Service
 {
+    [Export(typeof(IImportMeasureFileService))]
     internal class ImportFixService : IImportMeasureFileService
     {
         private const string SupportedFormat1 = "Plasser FIX Datei|*.fix";

@@ -273,7 +273,7 @@ namespace Rallavan.Mono.GeoHst.Service
                                          slopeBegin = To<double>(rows.Field<string>(3)),
                                          pos = To<double>(rows.Field<string>(4)),
                                          km = To<double>(rows.Field<string>(5)),
-                                         type = (int)ToTypeVerticals(To<double>(rows.Field<string>(3)), To<int>(rows.Field<string>(6)))
+                                         type = (int)ToTypeVerticals(To<double>(rows.Field<string>(2)), To<int>(rows.Field<string>(6)))
                                      });
             #endregion
 

@@ -519,6 +519,7 @@ namespace Rallavan.Mono.GeoHst.Service
                 // Resets section state left over from a previous file. Parsing starts in CIDENT.
                 _group = messGroup1;
                 _leerzeilen = 0;
+                anzZeilen = 10;
                 var row = _trackGeoDataSet.Files.NewFilesRow();
                 row.Name = filename;
                 row.Content = fileData;

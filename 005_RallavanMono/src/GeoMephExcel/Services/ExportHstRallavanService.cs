@@ -119,9 +119,9 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                             if (actual.ElementAt(countActual).actualDh != "")
                             {
                                 wholeFile.Append('\t');
-                                wholeFile.Append(actual.ElementAt(countActual).actualDh);
-                                wholeFile.Append('\t');
                                 wholeFile.Append(actual.ElementAt(countActual).actualD0);
+                                wholeFile.Append('\t');
+                                wholeFile.Append(actual.ElementAt(countActual).actualDh);
                                 wholeFile.Append('\t');
                                 wholeFile.Append(actual.ElementAt(countActual).actualCant);
                             }
@@ -138,9 +138,9 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                             if (actual.ElementAt(countActual).actualDh != "")
                             {
                                 wholeFile.Append(';');
-                                wholeFile.Append(actual.ElementAt(countActual).actualDh);
-                                wholeFile.Append(';');
                                 wholeFile.Append(actual.ElementAt(countActual).actualD0);
+                                wholeFile.Append(';');
+                                wholeFile.Append(actual.ElementAt(countActual).actualDh);
                                 wholeFile.Append(';');
                                 wholeFile.Append(actual.ElementAt(countActual).actualCant);
                             }
@@ -317,8 +317,10 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                     emptyFile.Append(item.targetDh);
                     emptyFile.Append(";");
                     emptyFile.Append(item.targetCant);
-                    // Six target fields plus this trailing separator give seven fields, the same
-                    // number kept when an existing file is refilled.
+                    emptyFile.Append(";");
+                    emptyFile.Append(item.targetZ);
+                    // Seven target fields plus this trailing separator, the same seven fields that
+                    // are kept when an existing file is refilled.
                     emptyFile.Append(";");
                     // Here the actual block is keyed on D0, whereas the refill path keys on Dh.
                     if (item.actualD0 != "")
