@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Rallavan.Mono.Infrastructure.Interfaces;
 using Rallavan.Mono.Infrastructure.Model;
 
@@ -29,8 +30,10 @@ namespace Rallavan.Mono.Infrastructure.MephistoParser
     /// messages, which pass in process and never go on the wire, and Write throws
     /// NotSupportedException for them. When reading, each item's Value is set as it is read, so a
     /// block chosen by an earlier field and the counter of a repeated block follow the bytes read
-    /// before them; an element of a repeated block beyond its counter is taken while payload bytes
-    /// remain.
+    /// before them. An element of a repeated block beyond its counter is taken while the payload
+    /// holds more bytes than the items present after it need, so a variable run may be followed by
+    /// fixed fields; of two variable runs side by side the first takes what it can, so they read
+    /// back apart only when the first is sent at its full length.
     /// </para>
     /// </remarks>
     public class StreamParser
@@ -49,6 +52,7 @@ namespace Rallavan.Mono.Infrastructure.MephistoParser
 
         /// <summary>
         /// The parser a host uses: it reads the answers of that generation and version (Available{v}In).
+        /// A generation or version without such a list throws ArgumentException.
         /// </summary>
         public static StreamParser ForAnswers(int generation, int version)
         {
@@ -57,6 +61,7 @@ namespace Rallavan.Mono.Infrastructure.MephistoParser
 
         /// <summary>
         /// The parser a device uses: it reads the commands of that generation and version (Available{v}Out).
+        /// A generation or version without such a list throws ArgumentException.
         /// </summary>
         public static StreamParser ForCommands(int generation, int version)
         {
@@ -115,12 +120,21 @@ namespace Rallavan.Mono.Infrastructure.MephistoParser
 
             var message = (StreamparserMessage)Activator.CreateInstance(type);
             var reader = new BinaryReader(new MemoryStream(payload));
+            var items = message.Items.ToList();
             try
             {
-                foreach (var item in message.Items)
-                    if (item.IsSerializable && item.IsValid
-                        && (item.IsValidMultiplicity || reader.BaseStream.Position < payload.Length))
-                        ReadValue(reader, item);
+                for (int i = 0; i < items.Count; i++)
+                {
+                    var item = items[i];
+                    if (!item.IsSerializable || !item.IsValid)
+                        continue;
+                    // An element beyond its counter is taken only while the payload holds more
+                    // than the items present after it need.
+                    if (!item.IsValidMultiplicity
+                        && payload.Length - reader.BaseStream.Position - Size(item) < Needed(items, i + 1))
+                        continue;
+                    ReadValue(reader, item);
+                }
             }
             catch (EndOfStreamException)
             {
@@ -166,6 +180,28 @@ namespace Rallavan.Mono.Infrastructure.MephistoParser
                 type = type.BaseType;
             valueType = type == null ? item.GetType() : type.GetGenericArguments()[0];
             return valueType.IsEnum ? Enum.GetUnderlyingType(valueType) : valueType;
+        }
+
+        private static int Size(IItem item)
+        {
+            Type valueType;
+            switch (Type.GetTypeCode(WireType(item, out valueType)))
+            {
+                case TypeCode.Byte: case TypeCode.SByte: case TypeCode.Boolean: return 1;
+                case TypeCode.Int16: case TypeCode.UInt16: return 2;
+                case TypeCode.Int32: case TypeCode.UInt32: case TypeCode.Single: return 4;
+                case TypeCode.Int64: case TypeCode.UInt64: case TypeCode.Double: return 8;
+                default: throw NotOnTheWire(item, valueType);
+            }
+        }
+
+        private static int Needed(List<IItem> items, int from)
+        {
+            var needed = 0;
+            for (int i = from; i < items.Count; i++)
+                if (items[i].IsSerializable && items[i].IsValid && items[i].IsValidMultiplicity)
+                    needed += Size(items[i]);
+            return needed;
         }
 
         private static void WriteValue(BinaryWriter writer, IItem item)
