@@ -4,7 +4,7 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using Microsoft.Practices.Prism.MefExtensions.Modularity;
 using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using RailTractor.UCMephistoCom.Properties;
 using RailTractor.UCMephistoCom.Views;
 using Rallavan.Win.Infrastructure;

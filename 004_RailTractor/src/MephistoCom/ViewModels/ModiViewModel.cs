@@ -11,13 +11,12 @@ namespace RailTractor.MephistoCom.ViewModels
     using System.Windows;
     using Microsoft.Practices.Prism.Commands;
     using Microsoft.Practices.Prism.Regions;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using Microsoft.Win32;
     using Rallavan.Mono.Infrastructure;
     using Rallavan.Mono.Infrastructure.Interfaces;
     using Rallavan.Mono.Infrastructure.Model;
     using Rallavan.Win.MephIO.ViewModels;
-    using Rallavan.Win.MephIO.ViewModels.ExceptionMessage;
     using Properties = RailTractor.UCMephistoCom.Properties;
 
     [Export(typeof(ModiViewModel))]
@@ -441,7 +440,7 @@ namespace RailTractor.MephistoCom.ViewModels
                                 if (!cancel)
                                 {
                                     var errorText = string.Empty;
-                                    var succeeded = exportService.TryExportSelected(dlg.FileName, ref errorText);
+                                    var succeeded = exportService.TryExportSelected(dlg.FileName, out errorText);
                                     if (!succeeded)
                                     {
                                         MessageBox.Show(string.Format("Error {0}:\n{1}",
