@@ -137,8 +137,6 @@ namespace Rallavan.Mono.Modi
                     mode.UKompens = item.UKompens.Value;
                     mode.OffsetDx = item.OffsetDx.Value;
                     mode.OffsetDy = item.OffsetDy.Value;
-                    // Modes added before a failure stay in MeasureModes, because TryParse only
-                    // rolls back the Files table.
                     _trackGeoService.Model.MeasureModes.AddMeasureModesRow(mode);
                 }
 
@@ -200,12 +198,12 @@ namespace Rallavan.Mono.Modi
 
             if (isFinished)
             {
-                // Accept or reject applies to the whole Files table, not just the row added here.
-                _trackGeoService.Model.Files.AcceptChanges();
+                // Accept or reject applies to the whole model, not just the rows added here.
+                _trackGeoService.Model.AcceptChanges();
             }
             else
             {
-                _trackGeoService.Model.Files.RejectChanges();
+                _trackGeoService.Model.RejectChanges();
             }
 
             return isFinished;

@@ -149,8 +149,6 @@ namespace Rallavan.Mono.Modi
                         mode.OffsetDx = item.OffsetDx.Value;
                         mode.OffsetDy = item.OffsetDy.Value;
                     }
-                    // Modes added before a failure stay in MeasureModes, because TryParse only
-                    // rolls back the Files table.
                     _trackGeoService.Model.MeasureModes.AddMeasureModesRow(mode);
                 }
 
@@ -212,12 +210,12 @@ namespace Rallavan.Mono.Modi
 
             if (isFinished)
             {
-                // Accept or reject applies to the whole Files table, not just the row added here.
-                _trackGeoService.Model.Files.AcceptChanges();
+                // Accept or reject applies to the whole model, not just the rows added here.
+                _trackGeoService.Model.AcceptChanges();
             }
             else
             {
-                _trackGeoService.Model.Files.RejectChanges();
+                _trackGeoService.Model.RejectChanges();
             }
 
             return isFinished;
