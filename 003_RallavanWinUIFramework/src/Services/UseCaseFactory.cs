@@ -2,7 +2,6 @@ using System;
 using Rallavan.Win.Infrastructure;
 using System.ComponentModel.Composition;
 using Rallavan.Win.UIFramework.Views;
-using Rallavan.Win.Infrastructure.Commands;
 using Rallavan.Win.UIFramework.ViewModels;
 using System.Windows;
 using Rallavan.Win.Infrastructure.Interfaces;
@@ -10,7 +9,7 @@ using Rallavan.Win.Infrastructure.Extensions;
 using System.ComponentModel.Composition.Hosting;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace Rallavan.Win.UIFramework.Services
 {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel.Composition;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Rallavan.Win.Infrastructure.Interfaces;
 
 namespace Rallavan.Win.UIFramework.ViewModels
