@@ -187,7 +187,7 @@ namespace Rallavan.Win.FileIOFacade.ViewModels
                 {
                     // The request is sent asynchronously. The list shown right after it comes from
                     // the current model, and it is rebuilt again when the answer event fires.
-                    StreamparserMessageMephistoSrvAnswerListDir e = new StreamparserMessageMephistoSrvAnswerListDir();
+                    StreamparserMessageMephistoSrvCommandListDir e = new StreamparserMessageMephistoSrvCommandListDir();
                     e.Data.ItemDirectory = DirectoryId.res2;
                     _mephService.Send(e);
                     var allFiles = _trackGeoModel.Model.Files.Select(f => new FileVM
