@@ -271,8 +271,15 @@ namespace Rallavan.Mono.MephApi
         /// </summary>
         private void CheckTimeout()
         {
-            if (_inFlight == null || DateTime.UtcNow - _sentAt < Timeout)
+            if (_inFlight == null)
                 return;
+            // A timer may fire a little early; it is set again for the time left.
+            var left = Timeout - (DateTime.UtcNow - _sentAt);
+            if (left > TimeSpan.Zero)
+            {
+                _timer.Change(left, System.Threading.Timeout.InfiniteTimeSpan);
+                return;
+            }
             var failed = _inFlight;
             PendingCommands.Remove(failed);
             _inFlight = null;
