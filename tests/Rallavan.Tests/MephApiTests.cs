@@ -257,6 +257,35 @@ namespace Rallavan.Tests
         }
 
         [Fact]
+        public void PutSelected_Mephisto2_PutsTheImportedFileUnderItsName()
+        {
+            var device = Connect(2);
+            device.Directories[DirectoryId.Modi] = new SortedDictionary<string, byte[]> { { "old.mm2", new byte[] { 1 } } };
+            var text = "Name\tDx\tDy\tRefDx\t-\t-\tRefDy\t-\t-\tUKomp\t-\tOffDx\tOffDy\r\n" +
+                       string.Concat(Enumerable.Repeat("Rail\tDX\tDY\t1\t0\t0\t2\t0\t0\t3\t0\t250\t-125\r\n", 10));
+            var bytes = Encoding.ASCII.GetBytes(text);
+            // As the Modi view does: import the chosen file, select it alone, put the selection.
+            _owner.Run(() =>
+                {
+                    string error;
+                    Assert.True(_container.GetExportedValues<IImportModiFileServiceMephisto2>().Single().TryParse(bytes, "chosen.mm2", out error));
+                    foreach (var file in _model.Files)
+                        file.Selected = file.Name == "chosen.mm2";
+                    return 0;
+                });
+
+            var command = new StreamparserMessageMephistoSrvCommandPutSelected();
+            command.Data.ItemDirectory = DirectoryId.Modi;
+            command.Data.ItemTargetFilename = Path.Combine(Path.GetTempPath(), "chosen.mm2");
+            command.Data.ItemMode = PutMode.RemoveBeforeAdd;
+            Send(command);
+
+            Assert.Equal(new[] { "chosen.mm2", "old.mm2" }, device.Directories[DirectoryId.Modi].Keys);
+            Assert.Equal(bytes, device.Directories[DirectoryId.Modi]["chosen.mm2"]);
+            Assert.IsType<StreamparserMessageMephistoSrvAnswerPutSelected>(_serviceAnswers.Last());
+        }
+
+        [Fact]
         public void DeleteAllFiles_Mephisto2_DeletesEveryFileThenUsageCountsWhatIsLeft()
         {
             var device = Connect(2);
