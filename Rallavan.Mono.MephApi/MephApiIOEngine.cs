@@ -26,7 +26,7 @@ namespace Rallavan.Mono.MephApi
         private readonly SynchronizationContext _context;
         private readonly Timer _timer;
         private Stream _stream;
-        private volatile StreamParser _parser;
+        private StreamParser _parser;
         private StreamparserMessage _inFlight;
         private DateTime _sentAt;
         private int _insertAt = -1;
@@ -88,9 +88,11 @@ namespace Rallavan.Mono.MephApi
                     return;
                 }
                 State = StateEnum.OPENING;
+                // Writing does not depend on the version; the reader keeps a parser of its own.
                 _parser = StreamParser.ForAnswers(MephistoGeneration, 0);
                 var stream = _stream;
-                new Thread(() => ReadLoop(stream)) { IsBackground = true, Name = "MephApi reader" }.Start();
+                var generation = MephistoGeneration;
+                new Thread(() => ReadLoop(stream, generation)) { IsBackground = true, Name = "MephApi reader" }.Start();
                 PendingCommands.Add(MephistoGeneration == 1
                                         ? (StreamparserMessage)new StreamparserMessageMephisto1CommandStatus()
                                         : new StreamparserMessageMephisto2CommandStatus());
@@ -158,8 +160,9 @@ namespace Rallavan.Mono.MephApi
             return status2 != null ? status2.Data.ItemProtocolVersion : -1;
         }
 
-        private void ReadLoop(Stream stream)
+        private void ReadLoop(Stream stream, int generation)
         {
+            var parser = StreamParser.ForAnswers(generation, 0);
             try
             {
                 while (true)
@@ -167,7 +170,7 @@ namespace Rallavan.Mono.MephApi
                     StreamparserMessage answer;
                     try
                     {
-                        answer = _parser.Read(stream);
+                        answer = parser.Read(stream);
                     }
                     catch (InvalidDataException e)
                     {
@@ -183,7 +186,7 @@ namespace Rallavan.Mono.MephApi
                     if (version >= 0)
                     {
                         List<Type> list;
-                        _parser = StreamParser.ForAnswers(MephistoGeneration, ListVersion(MephistoGeneration, version, "In", out list));
+                        parser = StreamParser.ForAnswers(generation, ListVersion(generation, version, "In", out list));
                     }
                     Dispatch(() => OnAnswer(stream, answer, version));
                 }
