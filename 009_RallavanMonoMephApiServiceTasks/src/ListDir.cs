@@ -337,8 +337,10 @@ namespace Rallavan.Mono.MephApi.ServiceTasks
             {
                 var data = (StreamparserMessageMephisto2AnswerListDir) ans;
                 // Listing entries accumulate until EOF. Then fetching starts with the first listed
-                // name, and the rest are fetched one at a time in listing order.
-                _pendingMephisto2Filenames.Add(data.Data.Filename);
+                // name, and the rest are fetched one at a time in listing order. An empty directory
+                // is listed as one empty name with EOF.
+                if (data.Data.Filename.Length > 0)
+                    _pendingMephisto2Filenames.Add(data.Data.Filename);
                 if (data.Data.ItemEOF == FileEOF.EOF)
                 {
                     if (_pendingMephisto2Filenames.Any())
@@ -362,7 +364,8 @@ namespace Rallavan.Mono.MephApi.ServiceTasks
                 }
                 // The entry is stored after the next command has been sent. This still runs on the
                 // EOF answer, so the last entry is recorded too.
-                InsertIntoTrackGeoModel(data);
+                if (data.Data.Filename.Length > 0)
+                    InsertIntoTrackGeoModel(data);
             }
             else if (ans is StreamparserMessageMephisto2AnswerFile && _pendingMephisto2Filenames.Any())
             {

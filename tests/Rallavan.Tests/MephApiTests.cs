@@ -212,6 +212,20 @@ namespace Rallavan.Tests
         }
 
         [Fact]
+        public void ListDir_Mephisto2EmptyDirectory_LeavesNoFileAndFetchesNothing()
+        {
+            Connect(2);
+            var before = _answers.Count;
+
+            var command = new StreamparserMessageMephistoSrvCommandListDir();
+            command.Data.ItemDirectory = DirectoryId.Modi;
+            Send(command);
+
+            Assert.Empty(_owner.Run(() => _model.Files.ToList()));
+            Assert.IsType<StreamparserMessageMephisto2AnswerListDir>(Assert.Single(_answers.Skip(before)));
+        }
+
+        [Fact]
         public void PutSelected_Mephisto1_ReplacesTheDeviceModesWithTheSelectedOnes()
         {
             var device = Connect(1);
