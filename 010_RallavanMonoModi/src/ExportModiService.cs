@@ -81,8 +81,8 @@ namespace Rallavan.Mono.Modi
                         m.RefAxeDy,
                         m.UKompens,
                         OffsetType = m.IsOffsetLNull() ? 1 : 0,
-                        OffsetDxL = m.IsOffsetLNull() ? (int)(m.OffsetDx * 1000.0) : (int)(m.OffsetL * 1000.0),
-                        OffsetDy = m.IsOffsetLNull() ? (int)(m.OffsetDy * 1000.0) : 0
+                        OffsetDxL = m.IsOffsetLNull() ? (int)Math.Round(m.OffsetDx * 1000.0) : (int)Math.Round(m.OffsetL * 1000.0),
+                        OffsetDy = m.IsOffsetLNull() ? (int)Math.Round(m.OffsetDy * 1000.0) : 0
                     };
 
                 var text = new StringBuilder();

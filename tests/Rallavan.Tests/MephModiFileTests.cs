@@ -302,7 +302,7 @@ namespace Rallavan.Tests
             }
             var b = m.MeasureModes.NewMeasureModesRow();
             b.FileId = m.Files.First().Id; b.Name = "Mode B"; b.NameDx = "dxB"; b.NameDy = "dyB";
-            b.RefAxeDx = 2; b.RefAxeDy = 0; b.UKompens = 0; b.OffsetDx = -0.02; b.OffsetDy = 0.035;
+            b.RefAxeDx = 2; b.RefAxeDy = 0; b.UKompens = 0; b.OffsetDx = -0.02; b.OffsetDy = 1.001;
             m.MeasureModes.AddMeasureModesRow(b);
             m.AcceptChanges();
             var path = Path.Combine(_dir, "out.mmi");
@@ -312,7 +312,7 @@ namespace Rallavan.Tests
             Assert.True(exporter.TryExportSelected(path, out error));
 
             Assert.Equal(new[] { "Modi File exported by RailTractor", Tabs("Mode A", "dxA", "dyA", 0, 1, 1, 0, 150, 0),
-                Tabs("Mode B", "dxB", "dyB", 2, 0, 0, 1, -20, 35) }, File.ReadAllLines(path));
+                Tabs("Mode B", "dxB", "dyB", 2, 0, 0, 1, -20, 1001) }, File.ReadAllLines(path));
         }
         [Fact]
         public void TextImportRejectsARowWithMoreFieldsThanTheHeader()
