@@ -15,46 +15,11 @@ namespace Rallavan.Tests
     /// The HST, FIX and RG file jobs of 005 and 007, run through the services that a MEF container
     /// over the program's assemblies gives for the measure-file contracts.
     /// </summary>
-    public class HstRgFileTests : IDisposable
+    public class HstRgFileTests : FileServiceTests
     {
-        private readonly CompositionContainer _container;
-        private readonly string _dir;
-
         public HstRgFileTests()
+            : base("Rallavan.Mono.GeoHst", "Rallavan.Mono.GeoRg")
         {
-            // The files carry '.' decimals and the services parse and write with the current culture.
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-            var catalog = new AggregateCatalog(
-                new[] { "Rallavan.Mono.ModelRepository", "Rallavan.Mono.GeoHst", "Rallavan.Mono.GeoRg", "Rallavan.Mono.Infrastructure" }
-                    .Select(name => new AssemblyCatalog(Assembly.Load(name))));
-            _container = new CompositionContainer(catalog);
-            _dir = Directory.CreateTempSubdirectory("hstrg").FullName;
-        }
-
-        public void Dispose()
-        {
-            _container.Dispose();
-            Directory.Delete(_dir, true);
-        }
-
-        private TrackGeoModel Model
-        {
-            get { return _container.GetExportedValue<IModelRepositoryTrackGeoService>().Model; }
-        }
-
-        private IImportMeasureFileService Importer(string type)
-        {
-            return _container.GetExportedValues<IImportMeasureFileService>().Single(s => s.GetType().Name == type);
-        }
-
-        private IExportMeasureFileService Exporter(string type)
-        {
-            return _container.GetExportedValues<IExportMeasureFileService>().Single(s => s.GetType().Name == type);
-        }
-
-        private static byte[] Bytes(params string[] lines)
-        {
-            return Encoding.ASCII.GetBytes(string.Join("\r\n", lines) + "\r\n");
         }
 
         private string Write(string name, byte[] data)

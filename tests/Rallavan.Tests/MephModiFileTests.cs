@@ -15,46 +15,11 @@ namespace Rallavan.Tests
     /// The Mephisto text, Excel and binary file jobs of 006 and the Modi file jobs of 010, run
     /// through the services a MEF container over the program's assemblies gives by contract.
     /// </summary>
-    public class MephModiFileTests : IDisposable
+    public class MephModiFileTests : FileServiceTests
     {
-        private readonly CompositionContainer _container;
-        private readonly string _dir;
-
         public MephModiFileTests()
+            : base("Rallavan.Mono.GeoMephExcel", "Rallavan.Mono.Modi")
         {
-            // The files carry '.' decimals and the services parse and write with the current culture.
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-            var catalog = new AggregateCatalog(
-                new[] { "Rallavan.Mono.ModelRepository", "Rallavan.Mono.GeoMephExcel", "Rallavan.Mono.Modi", "Rallavan.Mono.Infrastructure" }
-                    .Select(name => new AssemblyCatalog(Assembly.Load(name))));
-            _container = new CompositionContainer(catalog);
-            _dir = Directory.CreateTempSubdirectory("mephmodi").FullName;
-        }
-
-        public void Dispose()
-        {
-            _container.Dispose();
-            Directory.Delete(_dir, true);
-        }
-
-        private TrackGeoModel Model
-        {
-            get { return _container.GetExportedValue<IModelRepositoryTrackGeoService>().Model; }
-        }
-
-        private IImportMeasureFileService Importer(string type)
-        {
-            return _container.GetExportedValues<IImportMeasureFileService>().Single(s => s.GetType().Name == type);
-        }
-
-        private IExportMeasureFileService Exporter(string type)
-        {
-            return _container.GetExportedValues<IExportMeasureFileService>().Single(s => s.GetType().Name == type);
-        }
-
-        private static byte[] Bytes(params string[] lines)
-        {
-            return Encoding.ASCII.GetBytes(string.Join("\r\n", lines) + "\r\n");
         }
 
         private static string Tabs(params object[] fields)
