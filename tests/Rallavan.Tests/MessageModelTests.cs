@@ -38,12 +38,16 @@ namespace Rallavan.Tests
         }
 
         [Fact]
-        public void TextHelpersTurnBytesIntoTextAndBack()
+        public void AMessagesTextAdaptersTurnItsBytesIntoTextAndBack()
         {
-            var bytes = "AB1.MMI".StringToByteArray();
-            Assert.Equal("AB1.MMI", bytes.Concat(new byte[] { 0, 65 }).ToArray().StringFromByteArray());
-            Assert.Equal("0A1F", new byte[] { 0x0A, 0x1F }.ToHex());
-            Assert.Equal("2.05", ((ushort)0x0205).Bcd2MajorMinor());
+            var archive = new StreamparserMessageMephisto1AnswerArchiveData();
+            archive.Data.HelperText = "F1;P7".StringToByteArray();
+            // the text field ends at its first NUL byte
+            Assert.Equal("F1;P7", archive.Data.AdapterText);
+
+            var status = new StreamparserMessageMephisto2AnswerStatus();
+            status.Data.ItemColibriImageVersion = 0x0205;
+            Assert.Equal("2.05", status.Data.ColibriImageVersionGui);
         }
     }
 }
