@@ -51,11 +51,10 @@ namespace RailTractor
             var locator = new MefServiceLocator(container);
             ServiceLocator.SetLocatorProvider(() => locator);
 
-            // The language view only stores the choice and asks for a restart: it takes effect here.
+            // The language view only stores the choice and asks for a restart: it takes effect here,
+            // for the texts only; numbers in files keep the machine's own culture.
             var culture = CultureInfo.GetCultureInfo(container.GetExportedValue<ILanguageSetting>().Culture);
-            CultureInfo.DefaultThreadCurrentCulture = culture;
             CultureInfo.DefaultThreadCurrentUICulture = culture;
-            Thread.CurrentThread.CurrentCulture = culture;
             Thread.CurrentThread.CurrentUICulture = culture;
 
             var regionManager = new RegionManager();
