@@ -303,9 +303,9 @@ namespace Rallavan.Mono.MephApi
             _timer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
             if (stream != null)
                 stream.Dispose();
+            State = StateEnum.CLOSED;
             PendingCommands.Clear();
             AvailableCommands.Clear();
-            State = StateEnum.CLOSED;
         }
 
         private static StreamparserMessage EngineError(Exception e)

@@ -152,6 +152,16 @@ namespace Rallavan.Tests
             Assert.Contains(typeof(StreamparserMessageMephistoSrvCommandListDir), _service.AvailableCommands);
             Assert.Contains(typeof(StreamparserMessageMephistoSrvCommandUsage), _service.AvailableCommands);
             Assert.DoesNotContain(typeof(StreamparserMessageMephistoSrvCommandStatus), _service.AvailableCommands);
+
+            // Stop: an observer of PendingCommands (the status bar) reads the state already closed.
+            var seen = new List<StateEnum>();
+            _owner.Run(() =>
+                {
+                    _engine.PendingCommands.CollectionChanged += (sender, args) => seen.Add(_engine.State);
+                    _engine.Stop();
+                    return 0;
+                });
+            Assert.Equal(StateEnum.CLOSED, Assert.Single(seen));
         }
 
         [Fact]
