@@ -86,7 +86,7 @@ namespace Rallavan.Mono.GeoRg.Services
 				// the whole dataset.
 				var actDataCount = actDataListe.Count();
 
-				using (var rgDateiStreamReader = new StreamReader(filename, Encoding.Default))
+				using (var rgDateiStreamReader = new StreamReader(filename, Encoding.Latin1))
 				{
 					string line;
 					bool foundFolgezeilen = false;
@@ -166,7 +166,7 @@ namespace Rallavan.Mono.GeoRg.Services
 						FileMode.OpenOrCreate,FileAccess.Write))
 				{
 
-					var streamWriter = new StreamWriter(streamSave, Encoding.Default);
+					var streamWriter = new StreamWriter(streamSave, Encoding.Latin1);
 					streamWriter.Write(rgDateiFolgezeilen);
 					streamWriter.Close();
 					streamSave.Close();

@@ -229,6 +229,8 @@ namespace Rallavan.Mono.Infrastructure.Model
                 ("TrackId", typeof(int)), ("Km", typeof(double)), ("Length", typeof(double)), ("Radius", typeof(double)),
                 ("SlopeBegin", typeof(double)), ("Pos", typeof(double)), ("Type", typeof(int)), ("Pos3D", typeof(double)), ("Length3D", typeof(double)))
             {
+                // A vertical without a radius (a break point) has radius 0.
+                Columns["Radius"].DefaultValue = 0.0;
             }
 
             public VerticalsRow NewVerticalsRow() { return (VerticalsRow)NewRow(); }

@@ -118,9 +118,9 @@ namespace Rallavan.Mono.Modi
                     }
                 }
 
-                // The system ANSI code page is used, the same encoding the importers read with, so
-                // names round-trip only on machines sharing that code page.
-                var encoding = Encoding.Default;
+                // The ANSI letters (Latin1) are used, the same encoding the importers read with, so
+                // names round-trip on every machine.
+                var encoding = Encoding.Latin1;
 
                 using (var writer = new StreamWriter(filename, false, encoding))
                 {

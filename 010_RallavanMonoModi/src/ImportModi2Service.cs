@@ -52,7 +52,7 @@ namespace Rallavan.Mono.Modi
             var dataTable = new DataTable();
 
             var stream = new MemoryStream(fileData);
-            var reader = new StreamReader(stream, Encoding.Default);
+            var reader = new StreamReader(stream, Encoding.Latin1);
 
             var charsArray = new[] { '\t' };
 

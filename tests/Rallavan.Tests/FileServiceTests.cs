@@ -51,9 +51,12 @@ namespace Rallavan.Tests
             return _container.GetExportedValues<IExportMeasureFileService>().Single(s => s.GetType().Name == type);
         }
 
+        /// <summary>
+        /// The lines as an ANSI file: Latin1 gives the Windows-1252 bytes of German text (ü is FC).
+        /// </summary>
         protected static byte[] Bytes(params string[] lines)
         {
-            return Encoding.ASCII.GetBytes(string.Join("\r\n", lines) + "\r\n");
+            return Encoding.Latin1.GetBytes(string.Join("\r\n", lines) + "\r\n");
         }
     }
 }

@@ -65,7 +65,7 @@ namespace Rallavan.Tests
             return new[]
             {
                 "GEOMDATAHEAD", "Bahn", "L100", "Track A", "2026-12-14", "Datum 2", "1000", "1500", "0", "1435",
-                "Meier", "Prog", "Spec 1.0", "Probe", "1", "0",
+                "Müller", "Prog", "Spec 1.0", "Probe", "1", "0",
                 "HGEOMETRIE", "2", "1000;200;0;0;0;0", "1200;300;500;500;200;",
                 "LAENGENPROFIL", "2", "200;0;5;0;1000;", "300;2000;-3;200;1200;1",
                 "UEBERHOEHUNG", "2", "1000;100;0;80;0;", "1100;400;80;80;100;",
@@ -110,9 +110,10 @@ namespace Rallavan.Tests
                 Row("1250.0000", "0.0000", "0.0000", "0.0000", "250.0000"),
                 "WEICHEN", "    1",
                 Row("1100.0000") + "       WA W123 " + new string(' ', 46) + "100.0000".PadLeft(14),
-                "LAENGENPROFIL", "    2",
+                "LAENGENPROFIL", "    3",
                 Row("1000.0000", "200.0000", "5000.0000", "2.0000", "0.0000"),
                 Row("1200.0000", "300.0000", "8000.0000", "-3.0000", "200.0000"),
+                Row("1300.0000", "100.0000", "0.0000", "1.0000", "300.0000"),
                 "UEBERHOEHUNG", "    2",
                 Row("1000.0000", "0.0000", "0.0000", "0.0000", "0.0000"),
                 Row("1100.0000", "80.0000", "0.0000", "0.0000", "100.0000"),
@@ -150,7 +151,7 @@ namespace Rallavan.Tests
             Assert.True(Importer("ImportHstRallavanService").TryParse(RallavanHst(), "track.hst", out _));
 
             var track = Model.Tracks.Single();
-            Assert.Equal(("L100", "Track A", "Meier", "Probe"), (track.Line, track.Name, track.Author, track.Comments));
+            Assert.Equal(("L100", "Track A", "Müller", "Probe"), (track.Line, track.Name, track.Author, track.Comments));
             Assert.Equal((new DateTime(2026, 12, 14), 1000.0, 1500.0, 1.435), (track.DateModified, track.KmBegin, track.KmEnd, track.Gauge));
             Assert.Equal(new[] { TrackGeoModelGeoType.Line, TrackGeoModelGeoType.Circle },
                 Model.Horizontals.Select(h => (TrackGeoModelGeoType)h.Type));
@@ -183,7 +184,8 @@ namespace Rallavan.Tests
                 Model.FixpointsTarget.Select(fp => (fp.PointName, fp.D0, fp.Dh, fp.Cant, fp.Pos)));
             var switchRow = Model.Switches.Single();
             Assert.Equal(((int)TrackGeoModelSwitchType.Abgang, "W123", 100.0), (switchRow.SwitchType, switchRow.Nr, switchRow.Pos));
-            Assert.Equal(new[] { (5000.0, 1000.0), (8000.0, 1200.0) }, Model.Verticals.Select(v => (v.Radius, v.Km)));
+            // a zero radius marks a break point, which keeps radius 0
+            Assert.Equal(new[] { (5000.0, 1000.0), (8000.0, 1200.0), (0.0, 1300.0) }, Model.Verticals.Select(v => (v.Radius, v.Km)));
             var cant = Model.Cants.Single();
             Assert.Equal((0.0, 0.08, 100.0), (cant.CantBegin, cant.CantEnd, cant.Length));
         }
@@ -228,6 +230,8 @@ namespace Rallavan.Tests
                 "WEICHEN", "    1",
                 Row("1100.0000") + "WA".PadLeft(9) + "100.0000".PadLeft(66),
             }, lines.Take(20));
+            // the break point: km, slope (rad), length, radius 0, position
+            Assert.Contains(Row("1300.0000", "0.0010", "100.0000", "0.0000", "300.0000"), lines);
             Assert.Equal("ENDE", lines.Last());
         }
 
@@ -280,7 +284,8 @@ namespace Rallavan.Tests
             // seven target fields stay, the measured D0, Dh and cant follow in the importer's order
             var expected = RallavanHstLines();
             expected[30] = "1050;3;P1;1.5;0.2;80;50;1.502;0.198;0.079";
-            Assert.Equal(expected, File.ReadAllLines(path));
+            // read byte for byte: the author's ü (FC) in an untouched line keeps its byte
+            Assert.Equal(expected, File.ReadAllLines(path, Encoding.Latin1));
         }
 
         /// <summary>

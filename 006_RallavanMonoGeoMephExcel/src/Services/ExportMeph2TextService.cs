@@ -215,8 +215,8 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                         stb.AppendLine();
                     }
                 }
-                // The existing file is overwritten, using the system ANSI code page.
-                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(filename, false, Encoding.Default))
+                // The existing file is overwritten, using the ANSI letters (Latin1).
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(filename, false, Encoding.Latin1))
                 {
                     sw.Write(stb.ToString());
                 }

@@ -205,9 +205,9 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                     }
                 }
 
-                // The file is overwritten and written in the system's default ANSI code page,
-                // which the "Ü" in the header depends on.
-                using (StreamWriter file = new System.IO.StreamWriter(filename, false, Encoding.Default))
+                // The file is overwritten and written in the ANSI letters (Latin1), which the
+                // "Ü" in the header depends on.
+                using (StreamWriter file = new System.IO.StreamWriter(filename, false, Encoding.Latin1))
                 {
                     file.Write(builder.ToString());
                 }

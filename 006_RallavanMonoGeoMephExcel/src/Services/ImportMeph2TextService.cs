@@ -48,7 +48,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
 		private DataTable ReadText(byte[] fileData)
 		{			
 			var dt = new DataTable();
-			var reader = new StreamReader(new MemoryStream(fileData), Encoding.Default);
+			var reader = new StreamReader(new MemoryStream(fileData), Encoding.Latin1);
 
 			// The separator is whichever of tab and ';' occurs more often in the whole file; on a
 			// tie, including none of either, ';' is used.

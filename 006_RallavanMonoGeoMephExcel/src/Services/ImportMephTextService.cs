@@ -50,7 +50,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
         {
             DataTable dt = new DataTable();
             MemoryStream ms = new MemoryStream(fileData);
-            StreamReader sr = new StreamReader(ms, Encoding.Default);
+            StreamReader sr = new StreamReader(ms, Encoding.Latin1);
             char[] delimiters = { '\t' };
             string[] current = sr.ReadLine().Split(delimiters);
             for (int x = 0; x < current.Length; x++)

@@ -85,7 +85,7 @@ namespace Rallavan.Mono.GeoHst.Service
                                         actualCant = f.fa == null || f.fa.IsCantNull() ? 0 : f.fa.Cant,
                                         comments = f.fa == null || f.fa.IsCommentsNull() ? "" : f.fa.Comments
                                     });
-                using (var reader = new StreamReader(filename))
+                using (var reader = new StreamReader(filename, Encoding.Latin1))
                 {
                     String line;
                     bool headerReached = false;
@@ -147,10 +147,9 @@ namespace Rallavan.Mono.GeoHst.Service
                 // old trailing bytes remain after it.
                 using (var fsSource = new FileStream(filename, FileMode.Open, FileAccess.ReadWrite))
                 {
-                    // Encoding.Default is the system ANSI code page, while the StreamReader above
-                    // detects its encoding and defaults to UTF-8; non-ASCII characters may change
-                    // on rewrite.
-                    StreamWriter newTask = new StreamWriter(fsSource, Encoding.Default);
+                    // Encoding.Latin1 is the ANSI encoding the StreamReader above reads with, so
+                    // non-ASCII characters keep their bytes on rewrite.
+                    StreamWriter newTask = new StreamWriter(fsSource, Encoding.Latin1);
                     newTask.Write(sb);
 
                     newTask.Close();
@@ -328,7 +327,7 @@ namespace Rallavan.Mono.GeoHst.Service
                 sbPlanum.AppendLine("ENDE");
 
                 // Overwrites the file; this branch runs only when it did not exist.
-                using (var outfile = new StreamWriter(filename))
+                using (var outfile = new StreamWriter(filename, false, Encoding.Latin1))
                 {
                     outfile.Write(sbPlanum.ToString());
                 }

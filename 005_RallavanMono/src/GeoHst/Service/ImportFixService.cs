@@ -120,9 +120,9 @@ namespace Rallavan.Mono.GeoHst.Service
                 #region read and parse
 
                 MemoryStream ms = new MemoryStream(fileData);
-                // Encoding.Default decodes with the machine's ANSI code page, so names depend on
-                // the server's locale.
-                StreamReader sr = new StreamReader(ms, Encoding.Default);
+                // Encoding.Latin1 decodes the ANSI letters, so names do not depend on the
+                // server's locale.
+                StreamReader sr = new StreamReader(ms, Encoding.Latin1);
                 bool inContext = false;
                 int numberOfStartsOrEnds = 0;
                 while (sr.Peek() != -1)

@@ -57,9 +57,9 @@ namespace Rallavan.Mono.GeoHst.Service
 
             try
             {
-                // Encoding.Default is the system's ANSI code page, so non-ASCII text is decoded
-                // according to the machine's locale.
-                StreamReader sr = new StreamReader(new MemoryStream(fileData), Encoding.Default);
+                // Encoding.Latin1 holds the ANSI letters, so non-ASCII text is decoded alike
+                // whatever the machine's locale.
+                StreamReader sr = new StreamReader(new MemoryStream(fileData), Encoding.Latin1);
                 char[] charSeparators = new char[] { ';', '\t' };
                 int count = 0;
 

@@ -136,9 +136,9 @@ namespace Rallavan.Mono.GeoHst.Service
 
             try
             {
-                // Uses the system's ANSI code page, so characters outside it are decoded according
-                // to the machine's settings.
-                strDataFile = new StreamReader(new MemoryStream(fileData), Encoding.Default);
+                // Uses the ANSI letters (Latin1), so characters are decoded alike whatever the
+                // machine's settings.
+                strDataFile = new StreamReader(new MemoryStream(fileData), Encoding.Latin1);
             }
             catch (Exception ex)
             {

@@ -85,7 +85,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
 
                 // The whole file is read into wholeFile first and only rewritten after the reader
                 // is closed, because the same path is opened for writing below.
-                using (StreamReader sr = new StreamReader(filename, Encoding.Default))
+                using (StreamReader sr = new StreamReader(filename, Encoding.Latin1))
                 {
                     string line;
                     bool flag = false;
@@ -161,9 +161,9 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 using (FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.ReadWrite))
                 {
 
-                    // Encoding.Default (the system ANSI code page) matches the reader, so
+                    // Encoding.Latin1 (the ANSI letters) matches the reader, so
                     // characters outside ASCII come back with the same bytes.
-                    StreamWriter sw = new StreamWriter(fs, Encoding.Default);
+                    StreamWriter sw = new StreamWriter(fs, Encoding.Latin1);
                     sw.Write(wholeFile);
                     sw.Close();
                     fs.Close();//hst close
@@ -352,7 +352,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                     emptyFile.AppendLine();
                 }
                 //HST-FILE WRITING
-                using (StreamWriter sw = new StreamWriter(filename, false, Encoding.Default))
+                using (StreamWriter sw = new StreamWriter(filename, false, Encoding.Latin1))
                 {
                     sw.Write(emptyFile.ToString());
                 }
