@@ -67,7 +67,7 @@ namespace Rallavan.Mono.MephApi.ServiceTasks
             {
                 var data = (StreamparserMessageMephisto1AnswerArchiveStatus) ans;
                 _pendingMephisto1ArchiveStatus = false;
-                OnAnswerReceived(Answer(DirectoryId.Archive, data.Data.ItemUsed, data.Data.ItemFree, "Records"));
+                OnAnswerReceived(Answer(DirectoryId.Archive, data.Data.ItemUsed, data.Data.ItemFree));
             }
             else if (ans is StreamparserMessageMephisto2AnswerListDir && _pendingMephisto2ListDir.HasValue)
             {
@@ -77,7 +77,7 @@ namespace Rallavan.Mono.MephApi.ServiceTasks
                     _mephisto2Files++;
                 if (data.Data.ItemEOF == FileEOF.EOF)
                 {
-                    OnAnswerReceived(Answer(_pendingMephisto2ListDir.Value, _mephisto2Files, 0, "Files"));
+                    OnAnswerReceived(Answer(_pendingMephisto2ListDir.Value, _mephisto2Files, 0));
                     _pendingMephisto2ListDir = null;
                 }
                 else
@@ -95,13 +95,12 @@ namespace Rallavan.Mono.MephApi.ServiceTasks
             }
         }
 
-        private static StreamparserMessage Answer(DirectoryId directory, int used, int free, string unit)
+        private static StreamparserMessage Answer(DirectoryId directory, int used, int free)
         {
             var answer = new StreamparserMessageMephistoSrvAnswerUsage();
             answer.Data.ItemDirectory = directory;
             answer.Data.ItemUsed = used;
             answer.Data.ItemFree = free;
-            answer.Data.ItemUnit = unit;
             return answer;
         }
     }
