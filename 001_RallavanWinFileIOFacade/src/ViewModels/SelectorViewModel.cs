@@ -262,7 +262,7 @@ namespace Rallavan.Win.FileIOFacade.ViewModels
             else if (ans is StreamparserMessageMephistoSrvAnswerUsage)
             {
                 var fi = (StreamparserMessageMephistoSrvAnswerUsage)ans;
-                Usage = string.Format("Properties.Resources.Usage", fi.Data.ItemUsed, fi.Data.ItemFree);
+                Usage = string.Format("Belegt: {0} / Frei: {1}", fi.Data.ItemUsed, fi.Data.ItemFree);
              }
         }
         /// <summary>
