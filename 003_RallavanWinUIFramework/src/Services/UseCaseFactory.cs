@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Rallavan.Win.Infrastructure;
 using System.ComponentModel.Composition;
 using Rallavan.Win.UIFramework.Views;
@@ -21,9 +22,9 @@ namespace Rallavan.Win.UIFramework.Services
 	internal class UseCaseFactory : IUIFrameworkBuilderService
 	{
 		/// <summary>
-		/// Only the chooser button is created up front. All other views are built each time
-		/// ShowUseCase runs, and finetune runs after they are in their regions and before the use
-		/// case is navigated to.
+		/// Only the chooser button is created up front. All other views are built the first time
+		/// ShowUseCase runs (and again only if the use case view has left its region), and finetune
+		/// runs after they are in their regions and before the use case is navigated to.
 		/// </summary>
 		public void BuildUI(UIFrameworkUseCaseDefinition useCaseDefinition, Action finetune = null)
 		{
@@ -39,10 +40,17 @@ namespace Rallavan.Win.UIFramework.Services
 			chooserButtonVM.Image = useCaseDefinition.Image;
 
 			//set shuow use case command
+			UseCaseView builtUseCaseView = null;
 			chooserButtonVM.ShowUseCase.RegisterCommand(new DelegateCommand(() =>
 			{
+				if (builtUseCaseView != null && regionManagerMain.Regions["MainRegion"].Views.Contains(builtUseCaseView))
+				{
+					regionManagerMain.RequestNavigateRecursive<UseCaseView>(useCaseDefinition.Id);
+					return;
+				}
 				//get us view
 				var useCaseView = ServiceLocator.Current.GetInstance<UseCaseView>();
+				builtUseCaseView = useCaseView;
 				useCaseView.SetUiId(useCaseDefinition.Id);
 				var useCaseVM = (UseCaseViewModel)useCaseView.DataContext;
 				useCaseVM.Caption = useCaseDefinition.Caption;
