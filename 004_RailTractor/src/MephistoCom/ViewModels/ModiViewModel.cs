@@ -409,9 +409,9 @@ namespace RailTractor.MephistoCom.ViewModels
                                 foreach (var row in _trackGeoModel.Model.Files)
                                 {
                                     // Model rows are marked selected when their bare file name
-                                    // occurs in the chosen device file name; TryExportSelected
+                                    // equals the chosen device file's bare name; TryExportSelected
                                     // works on this selection.
-                                    row.Selected = file.Contains(Path.GetFileName(row.Name));
+                                    row.Selected = Path.GetFileName(file) == Path.GetFileName(row.Name);
                                 }
 
                                 // FilterIndex is 1-based with no catch-all entry, so it maps
