@@ -4,6 +4,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
     using System.Collections.Generic;
     using System.ComponentModel.Composition;
     using System.Data;
+    using System.Globalization;
     using System.Linq;
     using Rallavan.Mono.Infrastructure.Interfaces;
     using Rallavan.Mono.Infrastructure.Model;
@@ -193,12 +194,17 @@ namespace Rallavan.Mono.GeoMephExcel.Services
 
         /// <summary>
         /// Empty or null strings become null, so optional cells leave fields unset. Other values go
-        /// through Convert.ChangeType with the current culture.
+        /// through Convert.ChangeType with the current culture; a numeric date text is read as a
+        /// spreadsheet serial date.
         /// </summary>
         private T? To<T>(object data) where T : struct
         {
             if (string.IsNullOrEmpty(data as string))
                 return null;
+
+            double serial;
+            if (typeof(T) == typeof(DateTime) && double.TryParse((string)data, NumberStyles.Float, CultureInfo.CurrentCulture, out serial))
+                return (T)(object)DateTime.FromOADate(serial);
 
             return (T)Convert.ChangeType(data, typeof(T));
         }
