@@ -83,7 +83,9 @@ namespace Rallavan.Tests
         {
             var data = Bytes(M1TextHeader,
                 Tabs(1, 1, "12/14/2026 10:00:00", 1.5, 10, 20, "", 11, 22, "", 3, 4, "", 1435, "M1", "P1;loose"),
-                Tabs(1, 2, "", 2.25, "", "", "", 5, 6, "", "", "", "", 1000, "M2", "P2"));
+                Tabs(1, 2, "", 2.25, "", "", "", 5, 6, "", "", "", "", 1000, "M2", "P2"),
+                // a row shorter than the header: its text is empty
+                Tabs(1, 3, "", 3, "", "", "", 7, 8, "", "", "", "", 1000, "M2"));
 
             string error;
             Assert.True(Importer("ImportMephTextService").TryParse(data, "m1.txt", out error));
@@ -106,6 +108,7 @@ namespace Rallavan.Tests
             Assert.Equal((2250.0, 0.005, 0.006, 1.0), (spontaneous.Km, spontaneous.D0, spontaneous.Dh,
                 m.Tracks.Single(t => t.Id == spontaneous.TrackId).Gauge));
             Assert.Equal(System.Data.DataRowState.Unchanged, spontaneous.RowState);
+            Assert.Equal(0.007, m.FixpointsActual.Single(a => a.MephNr == "1.3").D0);
         }
 
         [Fact]

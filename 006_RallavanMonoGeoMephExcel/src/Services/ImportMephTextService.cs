@@ -159,7 +159,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                         // Text of the form "name;comment" is split into point name and comment;
                         // with no semicolon or more than one the whole text becomes the point
                         // name.
-                        var splitData = oneData.text.Split(';');
+                        var splitData = (oneData.text ?? String.Empty).Split(';');
                         if (splitData.Length == 2)
                         {
                             insertRecord.PointName = splitData[0];
@@ -201,7 +201,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                         insertRecord.MeasureMode = oneData.measureMode;
                         // The actual row takes only the comment part; it has no point name field
                         // set here.
-                        var splitData = oneData.text.Split(';');
+                        var splitData = (oneData.text ?? String.Empty).Split(';');
                         if (splitData.Length == 2)
                         {
                             insertRecord.Comments = splitData[1];
