@@ -124,7 +124,7 @@ public StreamparserMessageMephisto2AnswerStatusDetail()
 		{
 		UniqueName = "PicSerialGuiR0", Name = "PicSerialGuiR0"
 		};
-		PicSerialGui.Dependencies.Add(DlsSerialItemR0);
+		PicSerialGui.Dependencies.Add(PicSerialItemR0);
 
 		PicSerialGui.Getter = () =>
 		{
@@ -153,7 +153,7 @@ public StreamparserMessageMephisto2AnswerStatusDetail()
 		{
 		UniqueName = "DlsSerialGuiR0", Name = "DlsSerialGuiR0"
 		};
-		DlsSerialGui.Dependencies.Add(PicSerialItemR0);
+		DlsSerialGui.Dependencies.Add(DlsSerialItemR0);
 
 		DlsSerialGui.Getter = () =>
 		{
@@ -180,7 +180,7 @@ public StreamparserMessageMephisto2AnswerStatusDetail()
 		{
 		UniqueName = "DlsSoftwareVersionMeasureGuiR0", Name = "DlsSoftwareVersionMeasureGuiR0"
 		};
-		DlsSoftwareVersionMeasureGui.Dependencies.Add(DlsSoftwareVersionInterfaceCharR0);
+		DlsSoftwareVersionMeasureGui.Dependencies.Add(DlsSoftwareVersionMeasureCharR0);
 
 		DlsSoftwareVersionMeasureGui.Getter = () =>
 		{

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 using Rallavan.Mono.Infrastructure.Extensions;
+using Rallavan.Mono.Infrastructure.Interfaces;
 using Rallavan.Mono.Infrastructure.Model;
 using Xunit;
 
@@ -48,6 +50,16 @@ namespace Rallavan.Tests
             var status = new StreamparserMessageMephisto2AnswerStatus();
             status.Data.ItemColibriImageVersion = 0x0205;
             Assert.Equal("2.05", status.Data.ColibriImageVersionGui);
+
+            // each display text is told when its own bytes change, so the screen refreshes it
+            var detail = new StreamparserMessageMephisto2AnswerStatusDetail();
+            var changed = new List<string>();
+            foreach (var item in detail.Items.Where(i => i.UniqueName.Contains("Gui")))
+                item.PropertyChanged += (s, e) => changed.Add(((IItem)s).UniqueName);
+            detail.Data.BlockPicSerial[0].ItemPicSerialItem = 0x12;
+            detail.Data.BlockDlsSerial[0].ItemDlsSerialItem = 0x34;
+            detail.Data.BlockDlsSoftwareVersionMeasure[0].ItemDlsSoftwareVersionMeasureChar = (byte)'1';
+            Assert.Equal(new[] { "PicSerialGuiR0", "DlsSerialGuiR0", "DlsSoftwareVersionMeasureGuiR0" }, changed.Distinct());
         }
     }
 }
