@@ -33,7 +33,7 @@ namespace Rallavan.Win.MephIO.ViewModels
             Answers = new List<StreamparserMessage>();
             Commands = new System.Collections.ObjectModel.ObservableCollection<StreamparserMessage>();
             _mephService.Slots[0].AnswerReceived += a => { buffer.Add(a);};
-            // Commands is filled only here, each time the slot's command list changes. Every type
+            // Commands is filled here at creation and again each time the slot's command list changes. Every type
             // must have a parameterless constructor.
             _mephService.Slots[0].AvailableCommands.CollectionChanged += 
                 (object o, NotifyCollectionChangedEventArgs  e) =>
@@ -44,6 +44,10 @@ namespace Rallavan.Win.MephIO.ViewModels
                         Commands.Add((StreamparserMessage)Activator.CreateInstance(a));
                     }
                 };
+            foreach (var a in _mephService.Slots[0].AvailableCommands)
+            {
+                Commands.Add((StreamparserMessage)Activator.CreateInstance(a));
+            }
             timer.Trigger1s += Timer_Trigger1s;
             
         }
