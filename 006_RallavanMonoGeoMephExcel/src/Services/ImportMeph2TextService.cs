@@ -188,7 +188,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
 						// The text column may hold "name;comment". With exactly one ';' it is
 						// split; with none or several, the whole text becomes the point name and
 						// no comment is stored.
-						string[] text = item.text.Split(new char[] { ';' });
+						string[] text = (item.text ?? string.Empty).Split(new char[] { ';' });
 
 						if (text.Length == 2)
 						{
@@ -270,7 +270,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
 						}
 
 						fixpointActualRow.MeasureMode = item.measureMode;
-						string[] comment = item.text.Split(new char[] { ';' });
+						string[] comment = (item.text ?? string.Empty).Split(new char[] { ';' });
 						if (comment.Length == 2)
 						{
 							fixpointActualRow.Comments = comment[1];
