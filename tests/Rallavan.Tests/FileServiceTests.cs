@@ -11,8 +11,8 @@ using Rallavan.Mono.Infrastructure.Model;
 namespace Rallavan.Tests
 {
     /// <summary>
-    /// A MEF container over the model repository, 008 and the given file-service assemblies, as
-    /// the program composes them, and a scratch folder for the files.
+    /// A MEF container over the model repository, Rallavan.Mono.Infrastructure and the given
+    /// file-service assemblies, as the program composes them, and a scratch folder for the files.
     /// </summary>
     public abstract class FileServiceTests : IDisposable
     {

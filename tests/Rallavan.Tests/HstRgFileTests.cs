@@ -12,7 +12,7 @@ using Xunit;
 namespace Rallavan.Tests
 {
     /// <summary>
-    /// The HST, FIX and RG file jobs of 005 and 007, run through the services that a MEF container
+    /// The HST, FIX and RG file jobs of Rallavan.Mono.GeoHst and Rallavan.Mono.GeoRg, run through the services that a MEF container
     /// over the program's assemblies gives for the measure-file contracts.
     /// </summary>
     public class HstRgFileTests : FileServiceTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace Rallavan.Tests
 {
     /// <summary>
-    /// The Mephisto text, Excel and binary file jobs of 006 and the Modi file jobs of 010, run
+    /// The Mephisto text, Excel and binary file jobs of Rallavan.Mono.GeoMephExcel and the Modi file jobs of Rallavan.Mono.Modi, run
     /// through the services a MEF container over the program's assemblies gives by contract.
     /// </summary>
     public class MephModiFileTests : FileServiceTests

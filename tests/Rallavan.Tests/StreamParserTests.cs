@@ -103,7 +103,7 @@ namespace Rallavan.Tests
         [Fact]
         public void TheListDirMessagesCarryNamesAndDataBothWays()
         {
-            // filled as ListDir (009) fills and reads them
+            // filled as the ListDir service task fills and reads them
             var getFile = new StreamparserMessageMephisto2CommandGetFile();
             getFile.Data.ItemMode = FileModeId.Block;
             getFile.Data.BlockNewFile.ItemDirectory = DirectoryId.Modus;
