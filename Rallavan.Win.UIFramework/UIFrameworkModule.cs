@@ -14,7 +14,7 @@ namespace Rallavan.Win.UIFramework
         {
             // The region manager comes from the service locator, so the MEF container must be set
             // up before Prism initializes this module.
-            IRegionManager rm = ServiceLocator.Current.GetInstance<IRegionManager>() as IRegionManager;
+            IRegionManager rm = ServiceLocator.Current.GetInstance<IRegionManager>();
             // Navigation resolves "UseCaseChooserView" by contract name, which matches the string
             // export on UseCaseChooserView.
             rm.RequestNavigate("MainRegion", new Uri("UseCaseChooserView", UriKind.Relative));

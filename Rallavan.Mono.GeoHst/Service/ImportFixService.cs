@@ -61,11 +61,9 @@ namespace Rallavan.Mono.GeoHst.Service
 
         private string SubStringFromTill(string s, int from, int till)
         {
-            string retVal;
             // Converts 1-based inclusive bounds to Substring's 0-based start and length: from 42
             // till 50 reads 9 characters starting at index 42.
-            retVal = s.Substring(from - 1, till - from + 1);
-            return retVal;
+            return s.Substring(from - 1, till - from + 1);
         }
 
         #endregion

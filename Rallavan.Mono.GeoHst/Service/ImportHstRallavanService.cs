@@ -149,7 +149,7 @@ namespace Rallavan.Mono.GeoHst.Service
                 }
 
                 //Find Anzahl Zeilen
-                if (_leerzeilen == 1 && _group != groupTracks && _group != messGroup8)
+                if (_leerzeilen == LenghtInformation && _group != groupTracks && _group != messGroup8)
                 {
                     // The counter restarts here, so the limit applies per section, counted from
                     // the row-count line.

@@ -402,7 +402,7 @@ namespace Rallavan.Mono.GeoHst.Service
                 }
                 // The slope is read as per mille and stored as an angle in radians. For example, 5
                 // gives atan(0.005), which is about 0.005.
-                if (item.slopeBegin.HasValue) { verticalsRow.SlopeBegin = Math.Atan((double)item.slopeBegin.Value / 1000); }
+                if (item.slopeBegin.HasValue) { verticalsRow.SlopeBegin = Math.Atan(item.slopeBegin.Value / 1000); }
                 if (item.pos.HasValue) { verticalsRow.Pos = item.pos.Value; }
                 if (item.pos.HasValue)
                 {

@@ -144,7 +144,7 @@ public StreamparserMessageMephisto2AnswerStatusDetail()
 		{
 		// The single generation byte is wrapped in a one-element array so the same
 		// byte-array-to-string conversion can be used.
-		return ((byte[])(new[]{DlsGenerationR0.ValueTyped})).StringFromByteArray();
+		return (new[]{DlsGenerationR0.ValueTyped}).StringFromByteArray();
 		};
 		#pragma warning restore 219
 		BStatusDetailR0.Children.Add(DlsGenerationGui);

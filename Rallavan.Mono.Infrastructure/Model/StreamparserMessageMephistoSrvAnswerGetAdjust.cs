@@ -44,7 +44,7 @@ namespace Rallavan.Mono.Infrastructure.Model
                     {
                         if (i < BlockAdjustList.Length)
                         {
-                            BlockAdjustList[i].ItemItem = (Rallavan.Mono.Infrastructure.Interfaces.IItem)value[i];
+                            BlockAdjustList[i].ItemItem = value[i];
                         }
                     }
                 }

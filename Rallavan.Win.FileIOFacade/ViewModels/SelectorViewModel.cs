@@ -249,7 +249,6 @@ namespace Rallavan.Win.FileIOFacade.ViewModels
             {
                 // The answer itself is not read. The list is rebuilt from the model's current
                 // files.
-                var sra = (StreamparserMessageMephistoSrvAnswerListDir)ans;
                 var files = _trackGeoModel.Model.Files.Select(f => new FileVM
                 {
                     Name = f.Name,

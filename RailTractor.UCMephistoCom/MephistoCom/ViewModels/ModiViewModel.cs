@@ -333,8 +333,7 @@ namespace RailTractor.MephistoCom.ViewModels
 
                             // Usage is requested after every dialog confirmation, whether the
                             // upload was sent or parsing failed.
-                            var msg2 = new StreamparserMessageMephistoSrvCommandUsage();
-                            _mephService.Send(msg2);
+                            _mephService.Send(new StreamparserMessageMephistoSrvCommandUsage());
                         }
                     });
             }
@@ -481,8 +480,7 @@ namespace RailTractor.MephistoCom.ViewModels
                         msg.Data.ItemDirectory = DirectoryId.Modi;
                         _mephService.Send(msg);
                         // Usage is requested right after delete-all.
-                        var msg2 = new StreamparserMessageMephistoSrvCommandUsage();
-                        _mephService.Send(msg2);
+                        _mephService.Send(new StreamparserMessageMephistoSrvCommandUsage());
                     });
             }
         }
