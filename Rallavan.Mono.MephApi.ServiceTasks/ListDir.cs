@@ -275,15 +275,15 @@ namespace Rallavan.Mono.MephApi.ServiceTasks
             for (int i = 0; i < _importMeasureService.Count() && !inserted; i++)
             {
                 var service = _importMeasureService.ToArray()[i];
-                var fakepath = string.Empty;
-                inserted = service.TryParse(bytes.ToArray(), filename, out fakepath);                
+                var error = string.Empty;
+                inserted = service.TryParse(bytes.ToArray(), filename, out error);                
             }
 
             for (int i = 0; i < _importModiService.Count() && !inserted; i++)
             {
                 var service = _importModiService.ToArray()[i];
-                var fakepath = string.Empty;
-                inserted = service.TryParse(bytes.ToArray(), filename, out fakepath);
+                var error = string.Empty;
+                inserted = service.TryParse(bytes.ToArray(), filename, out error);
             }
         }
 

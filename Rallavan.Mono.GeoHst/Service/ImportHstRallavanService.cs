@@ -190,7 +190,7 @@ namespace Rallavan.Mono.GeoHst.Service
             double? kmEnd = To<double>(tracks.ElementAt(6)[1]);
             // The file value is divided by 1000 before being stored as Gauge; for example 1435
             // becomes 1.435.
-            double? unknown77m = To<double>(tracks.ElementAt(8)[1]) / 1000;
+            double? gauge = To<double>(tracks.ElementAt(8)[1]) / 1000;
             string author = tracks.ElementAt(9).Field<string>(1);
             string comments = tracks.ElementAt(12).Field<string>(1);
             int? refSys = tracks.Count() > 13 ? To<int>(tracks.ElementAt(13)[1]) : null;
@@ -207,7 +207,7 @@ namespace Rallavan.Mono.GeoHst.Service
             if (kmEnd != null) tracksRow.KmEnd = (double)kmEnd;
             tracksRow.Author = author;
             tracksRow.Comments = comments;
-            if (unknown77m != null) tracksRow.Gauge = (double)unknown77m;
+            if (gauge != null) tracksRow.Gauge = (double)gauge;
 
             #region Convert RefSys
             // File codes are mapped 0→0, 1→1, 2→3, 3→4, and a missing value counts as 1. Any other

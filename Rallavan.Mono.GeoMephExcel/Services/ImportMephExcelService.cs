@@ -98,45 +98,45 @@ namespace Rallavan.Mono.GeoMephExcel.Services
             double? currentGauge = -1;
             var trackId = 0;
             int? targetPointId = null;
-            foreach (var parsedZtzpDetail in dataQuery.OrderBy(r => r.gauge))
+            foreach (var parsedRow in dataQuery.OrderBy(r => r.gauge))
             {
-                if (parsedZtzpDetail.gauge != currentGauge)
+                if (parsedRow.gauge != currentGauge)
                 {
                     //Neues Gleis hinzufügen
                     var trackGeoTrackRow = _trackGeoDataSet.Tracks.NewTracksRow();
                     trackGeoTrackRow.FileId = fileId;
                     trackGeoTrackRow.Name = "Mephisto";
                     // A null gauge still opens a track, but its Gauge is left unset.
-                    if (parsedZtzpDetail.gauge != null)
-                        trackGeoTrackRow.Gauge = Convert.ToDouble(parsedZtzpDetail.gauge);
+                    if (parsedRow.gauge != null)
+                        trackGeoTrackRow.Gauge = Convert.ToDouble(parsedRow.gauge);
 
                     _trackGeoDataSet.Tracks.Rows.Add(trackGeoTrackRow);
                     // The id is read after Add so that the point rows below can reference the new
                     // track.
                     trackId = trackGeoTrackRow.Id;
-                    currentGauge = parsedZtzpDetail.gauge;
+                    currentGauge = parsedRow.gauge;
                 }
                 // Reset on every row, so an actual point links only to a target point from the
                 // same spreadsheet row.
                 targetPointId = null;
-                if (parsedZtzpDetail.targetD0 != null || parsedZtzpDetail.targetDh != null || parsedZtzpDetail.targetCant != null)
+                if (parsedRow.targetD0 != null || parsedRow.targetDh != null || parsedRow.targetCant != null)
                 {
                     success = true;
                     var trackGeoFixpointeRow = _trackGeoDataSet.FixpointsTarget.NewFixpointsTargetRow();
                     trackGeoFixpointeRow.TrackId = trackId;
-                    trackGeoFixpointeRow.MephNr = parsedZtzpDetail.MephNr;
-                    if (parsedZtzpDetail.km != null)
-                        trackGeoFixpointeRow.Km = Convert.ToDouble(parsedZtzpDetail.km);
-                    if (parsedZtzpDetail.targetD0 != null)
-                        trackGeoFixpointeRow.D0 = Convert.ToDouble(parsedZtzpDetail.targetD0);
-                    if (parsedZtzpDetail.targetDh != null)
-                        trackGeoFixpointeRow.Dh = Convert.ToDouble(parsedZtzpDetail.targetDh);
-                    if (parsedZtzpDetail.targetCant != null)
-                        trackGeoFixpointeRow.Cant = Convert.ToDouble(parsedZtzpDetail.targetCant);
-                    trackGeoFixpointeRow.MeasureMode = parsedZtzpDetail.measureMode;
+                    trackGeoFixpointeRow.MephNr = parsedRow.MephNr;
+                    if (parsedRow.km != null)
+                        trackGeoFixpointeRow.Km = Convert.ToDouble(parsedRow.km);
+                    if (parsedRow.targetD0 != null)
+                        trackGeoFixpointeRow.D0 = Convert.ToDouble(parsedRow.targetD0);
+                    if (parsedRow.targetDh != null)
+                        trackGeoFixpointeRow.Dh = Convert.ToDouble(parsedRow.targetDh);
+                    if (parsedRow.targetCant != null)
+                        trackGeoFixpointeRow.Cant = Convert.ToDouble(parsedRow.targetCant);
+                    trackGeoFixpointeRow.MeasureMode = parsedRow.measureMode;
                     // Text with exactly one ';' is split into a point name and a comment. Any
                     // other text, including text with several ';', is stored whole as the name.
-                    var text = parsedZtzpDetail.text?.Split(';');
+                    var text = parsedRow.text?.Split(';');
                     if (text != null)
                     {
                         if (text.Length == 2)
@@ -146,7 +146,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                         }
                         else
                         {
-                            trackGeoFixpointeRow.PointName = parsedZtzpDetail.text;
+                            trackGeoFixpointeRow.PointName = parsedRow.text;
                         }
                     }
                     _trackGeoDataSet.FixpointsTarget.Rows.Add(trackGeoFixpointeRow);
@@ -154,7 +154,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 }
 
                 // A row with no measured values yields a target point only.
-                if (parsedZtzpDetail.actualD0 == null && parsedZtzpDetail.actualDh == null && parsedZtzpDetail.actualCant == null)
+                if (parsedRow.actualD0 == null && parsedRow.actualDh == null && parsedRow.actualCant == null)
                     continue;
 
                 success = true;
@@ -162,19 +162,19 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 trackGeoFixpointeRowActual.TrackId = trackId;
                 if (targetPointId != null)
                     trackGeoFixpointeRowActual.FixpointsTargetId = Convert.ToInt32(targetPointId);
-                trackGeoFixpointeRowActual.MephNr = parsedZtzpDetail.MephNr;
-                if (parsedZtzpDetail.dateModified != null)
-                    trackGeoFixpointeRowActual.DateModified = Convert.ToDateTime(parsedZtzpDetail.dateModified);
-                if (parsedZtzpDetail.km != null)
-                    trackGeoFixpointeRowActual.Km = Convert.ToDouble(parsedZtzpDetail.km);
-                if (parsedZtzpDetail.actualD0 != null)
-                    trackGeoFixpointeRowActual.D0 = Convert.ToDouble(parsedZtzpDetail.actualD0);
-                if (parsedZtzpDetail.actualDh != null)
-                    trackGeoFixpointeRowActual.Dh = Convert.ToDouble(parsedZtzpDetail.actualDh);
-                if (parsedZtzpDetail.actualCant != null)
-                    trackGeoFixpointeRowActual.Cant = Convert.ToDouble(parsedZtzpDetail.actualCant);
-                trackGeoFixpointeRowActual.MeasureMode = parsedZtzpDetail.measureMode;
-                var textActual = parsedZtzpDetail.text?.Split(';');
+                trackGeoFixpointeRowActual.MephNr = parsedRow.MephNr;
+                if (parsedRow.dateModified != null)
+                    trackGeoFixpointeRowActual.DateModified = Convert.ToDateTime(parsedRow.dateModified);
+                if (parsedRow.km != null)
+                    trackGeoFixpointeRowActual.Km = Convert.ToDouble(parsedRow.km);
+                if (parsedRow.actualD0 != null)
+                    trackGeoFixpointeRowActual.D0 = Convert.ToDouble(parsedRow.actualD0);
+                if (parsedRow.actualDh != null)
+                    trackGeoFixpointeRowActual.Dh = Convert.ToDouble(parsedRow.actualDh);
+                if (parsedRow.actualCant != null)
+                    trackGeoFixpointeRowActual.Cant = Convert.ToDouble(parsedRow.actualCant);
+                trackGeoFixpointeRowActual.MeasureMode = parsedRow.measureMode;
+                var textActual = parsedRow.text?.Split(';');
                 if (textActual != null)
                 {
                     if (textActual.Length == 2)
@@ -184,7 +184,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                     }
                     else
                     {
-                        trackGeoFixpointeRowActual.PointName = parsedZtzpDetail.text;
+                        trackGeoFixpointeRowActual.PointName = parsedRow.text;
                     }
                 }
                 _trackGeoDataSet.FixpointsActual.Rows.Add(trackGeoFixpointeRowActual);

@@ -21,59 +21,59 @@ namespace Rallavan.Mono.Infrastructure.Model
             UniqueName = "AnswerAdjustDet4";
             // Every UniqueName below ends in "R0". The accessors in CAdjustDet strip everything
             // from the last 'R', so this suffix is what makes the name lookups work.
-            var @structure11 = new CAdjustDet { Name = "AdjustDetR0", UniqueName = "AdjustDetR0" };
+            var BAdjustDetR0 = new CAdjustDet { Name = "AdjustDetR0", UniqueName = "AdjustDetR0" };
             // Code is unsigned 16-bit while Version and Valid are signed 16-bit. The accessor
             // casts must match these generic types exactly.
-            var @item11 = new Item<ushort>(@structure11) { UniqueName = "CodeR0", Name = "Code", ValueIsWritable = true, IsSerializable = true };
-			var @item12 = new Item<short>(@structure11) { UniqueName = "VersionR0", Name = "Version", ValueIsWritable = true, IsSerializable = true };
-			var @item13 = new Item<short>(@structure11) { UniqueName = "ValidR0", Name = "Valid", ValueIsWritable = true, IsSerializable = true };
-			var @item14 = new Item<double>(@structure11) { UniqueName = "PendU0CntR0", Name = "PendU0Cnt", ValueIsWritable = true, IsSerializable = true };
-			var @item15 = new Item<double>(@structure11) { UniqueName = "PendU0SigmaR0", Name = "PendU0Sigma", ValueIsWritable = true, IsSerializable = true };
-			var @item16 = new Item<double>(@structure11) { UniqueName = "PendU1CntR0", Name = "PendU1Cnt", ValueIsWritable = true, IsSerializable = true };
-			var @item17 = new Item<double>(@structure11) { UniqueName = "PendU1SigmaR0", Name = "PendU1Sigma", ValueIsWritable = true, IsSerializable = true };
-			var @item18 = new Item<double>(@structure11) { UniqueName = "PendU2CntR0", Name = "PendU2Cnt", ValueIsWritable = true, IsSerializable = true };
-			var @item19 = new Item<double>(@structure11) { UniqueName = "PendU2SigmaR0", Name = "PendU2Sigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1A = new Item<double>(@structure11) { UniqueName = "DistoPtaLR0", Name = "DistoPtaL", ValueIsWritable = true, IsSerializable = true };
-			var @item1B = new Item<double>(@structure11) { UniqueName = "DistoPtaSigmaR0", Name = "DistoPtaSigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1C = new Item<double>(@structure11) { UniqueName = "DistoPtbLR0", Name = "DistoPtbL", ValueIsWritable = true, IsSerializable = true };
-			var @item1D = new Item<double>(@structure11) { UniqueName = "DistoPtbSigmaR0", Name = "DistoPtbSigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1E = new Item<double>(@structure11) { UniqueName = "DistoPta2LR0", Name = "DistoPta2L", ValueIsWritable = true, IsSerializable = true };
-			var @item1F = new Item<double>(@structure11) { UniqueName = "DistoPta2SigmaR0", Name = "DistoPta2Sigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1G = new Item<double>(@structure11) { UniqueName = "PendPtaCntR0", Name = "PendPtaCnt", ValueIsWritable = true, IsSerializable = true };
-			var @item1H = new Item<double>(@structure11) { UniqueName = "PendPtaSigmaR0", Name = "PendPtaSigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1I = new Item<double>(@structure11) { UniqueName = "AnglePtaCntR0", Name = "AnglePtaCnt", ValueIsWritable = true, IsSerializable = true };
-			var @item1J = new Item<double>(@structure11) { UniqueName = "AnglePtaSigmaR0", Name = "AnglePtaSigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1K = new Item<double>(@structure11) { UniqueName = "AnglePta2CntR0", Name = "AnglePta2Cnt", ValueIsWritable = true, IsSerializable = true };
-			var @item1L = new Item<double>(@structure11) { UniqueName = "AnglePta2SigmaR0", Name = "AnglePta2Sigma", ValueIsWritable = true, IsSerializable = true };
-			var @item1M = new Item<double>(@structure11) { UniqueName = "EncoderBoxR0", Name = "EncoderBox", ValueIsWritable = true, IsSerializable = true };
-			var @item1N = new Item<double>(@structure11) { UniqueName = "EncoderDistoR0", Name = "EncoderDisto", ValueIsWritable = true, IsSerializable = true };
+            var CodeR0 = new Item<ushort>(BAdjustDetR0) { UniqueName = "CodeR0", Name = "Code", ValueIsWritable = true, IsSerializable = true };
+			var VersionR0 = new Item<short>(BAdjustDetR0) { UniqueName = "VersionR0", Name = "Version", ValueIsWritable = true, IsSerializable = true };
+			var ValidR0 = new Item<short>(BAdjustDetR0) { UniqueName = "ValidR0", Name = "Valid", ValueIsWritable = true, IsSerializable = true };
+			var PendU0CntR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendU0CntR0", Name = "PendU0Cnt", ValueIsWritable = true, IsSerializable = true };
+			var PendU0SigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendU0SigmaR0", Name = "PendU0Sigma", ValueIsWritable = true, IsSerializable = true };
+			var PendU1CntR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendU1CntR0", Name = "PendU1Cnt", ValueIsWritable = true, IsSerializable = true };
+			var PendU1SigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendU1SigmaR0", Name = "PendU1Sigma", ValueIsWritable = true, IsSerializable = true };
+			var PendU2CntR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendU2CntR0", Name = "PendU2Cnt", ValueIsWritable = true, IsSerializable = true };
+			var PendU2SigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendU2SigmaR0", Name = "PendU2Sigma", ValueIsWritable = true, IsSerializable = true };
+			var DistoPtaLR0 = new Item<double>(BAdjustDetR0) { UniqueName = "DistoPtaLR0", Name = "DistoPtaL", ValueIsWritable = true, IsSerializable = true };
+			var DistoPtaSigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "DistoPtaSigmaR0", Name = "DistoPtaSigma", ValueIsWritable = true, IsSerializable = true };
+			var DistoPtbLR0 = new Item<double>(BAdjustDetR0) { UniqueName = "DistoPtbLR0", Name = "DistoPtbL", ValueIsWritable = true, IsSerializable = true };
+			var DistoPtbSigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "DistoPtbSigmaR0", Name = "DistoPtbSigma", ValueIsWritable = true, IsSerializable = true };
+			var DistoPta2LR0 = new Item<double>(BAdjustDetR0) { UniqueName = "DistoPta2LR0", Name = "DistoPta2L", ValueIsWritable = true, IsSerializable = true };
+			var DistoPta2SigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "DistoPta2SigmaR0", Name = "DistoPta2Sigma", ValueIsWritable = true, IsSerializable = true };
+			var PendPtaCntR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendPtaCntR0", Name = "PendPtaCnt", ValueIsWritable = true, IsSerializable = true };
+			var PendPtaSigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "PendPtaSigmaR0", Name = "PendPtaSigma", ValueIsWritable = true, IsSerializable = true };
+			var AnglePtaCntR0 = new Item<double>(BAdjustDetR0) { UniqueName = "AnglePtaCntR0", Name = "AnglePtaCnt", ValueIsWritable = true, IsSerializable = true };
+			var AnglePtaSigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "AnglePtaSigmaR0", Name = "AnglePtaSigma", ValueIsWritable = true, IsSerializable = true };
+			var AnglePta2CntR0 = new Item<double>(BAdjustDetR0) { UniqueName = "AnglePta2CntR0", Name = "AnglePta2Cnt", ValueIsWritable = true, IsSerializable = true };
+			var AnglePta2SigmaR0 = new Item<double>(BAdjustDetR0) { UniqueName = "AnglePta2SigmaR0", Name = "AnglePta2Sigma", ValueIsWritable = true, IsSerializable = true };
+			var EncoderBoxR0 = new Item<double>(BAdjustDetR0) { UniqueName = "EncoderBoxR0", Name = "EncoderBox", ValueIsWritable = true, IsSerializable = true };
+			var EncoderDistoR0 = new Item<double>(BAdjustDetR0) { UniqueName = "EncoderDistoR0", Name = "EncoderDisto", ValueIsWritable = true, IsSerializable = true };
 			// The Children.Add order defines the item order inside the block. Reordering these
 			// calls changes the field layout without any compile error.
-			@structure11.Children.Add(@item11);
-			@structure11.Children.Add(@item12);
-			@structure11.Children.Add(@item13);
-			@structure11.Children.Add(@item14);
-			@structure11.Children.Add(@item15);
-			@structure11.Children.Add(@item16);
-			@structure11.Children.Add(@item17);
-			@structure11.Children.Add(@item18);
-			@structure11.Children.Add(@item19);
-			@structure11.Children.Add(@item1A);
-			@structure11.Children.Add(@item1B);
-			@structure11.Children.Add(@item1C);
-			@structure11.Children.Add(@item1D);
-			@structure11.Children.Add(@item1E);
-			@structure11.Children.Add(@item1F);
-			@structure11.Children.Add(@item1G);
-			@structure11.Children.Add(@item1H);
-			@structure11.Children.Add(@item1I);
-			@structure11.Children.Add(@item1J);
-			@structure11.Children.Add(@item1K);
-			@structure11.Children.Add(@item1L);
-			@structure11.Children.Add(@item1M);
-			@structure11.Children.Add(@item1N);
+			BAdjustDetR0.Children.Add(CodeR0);
+			BAdjustDetR0.Children.Add(VersionR0);
+			BAdjustDetR0.Children.Add(ValidR0);
+			BAdjustDetR0.Children.Add(PendU0CntR0);
+			BAdjustDetR0.Children.Add(PendU0SigmaR0);
+			BAdjustDetR0.Children.Add(PendU1CntR0);
+			BAdjustDetR0.Children.Add(PendU1SigmaR0);
+			BAdjustDetR0.Children.Add(PendU2CntR0);
+			BAdjustDetR0.Children.Add(PendU2SigmaR0);
+			BAdjustDetR0.Children.Add(DistoPtaLR0);
+			BAdjustDetR0.Children.Add(DistoPtaSigmaR0);
+			BAdjustDetR0.Children.Add(DistoPtbLR0);
+			BAdjustDetR0.Children.Add(DistoPtbSigmaR0);
+			BAdjustDetR0.Children.Add(DistoPta2LR0);
+			BAdjustDetR0.Children.Add(DistoPta2SigmaR0);
+			BAdjustDetR0.Children.Add(PendPtaCntR0);
+			BAdjustDetR0.Children.Add(PendPtaSigmaR0);
+			BAdjustDetR0.Children.Add(AnglePtaCntR0);
+			BAdjustDetR0.Children.Add(AnglePtaSigmaR0);
+			BAdjustDetR0.Children.Add(AnglePta2CntR0);
+			BAdjustDetR0.Children.Add(AnglePta2SigmaR0);
+			BAdjustDetR0.Children.Add(EncoderBoxR0);
+			BAdjustDetR0.Children.Add(EncoderDistoR0);
 			// Slot 0 of RootBlock is the only slot used. Data reads it back from the same index.
-			RootBlock[0] = @structure11;
+			RootBlock[0] = BAdjustDetR0;
         }
 
         /// <summary>

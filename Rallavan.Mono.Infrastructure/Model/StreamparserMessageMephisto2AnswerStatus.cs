@@ -14,36 +14,36 @@ namespace Rallavan.Mono.Infrastructure.Model
             UniqueName = "AnswerStatus";
 
             // Inits          
-            var _0 = new CStatus() {Name = "StatusR0", UniqueName = "StatusR0"};
+            var BStatusR0 = new CStatus() {Name = "StatusR0", UniqueName = "StatusR0"};
 
             // The "R0" suffix ties each item to root block 0. The Item properties below depend on
             // it for their name lookup.
-            var _0_0 = new Item<byte>(_0) { UniqueName = "ProtocolVersionR0", Name = "ProtocolVersion", ValueIsWritable = true, IsSerializable = true };
-            var _0_1 = new Item<ushort>(_0) { UniqueName = "ColibriImageVersionR0", Name = "ColibriImageVersion", GuiLevel = GuiLevelEnum.Specialist, ValueIsWritable = true, IsSerializable = true };
-            var _0_2 = new Item<ushort>(_0) { UniqueName = "ColibriAppVersionR0", Name = "ColibriAppVersion", GuiLevel = GuiLevelEnum.Specialist, ValueIsWritable = true, IsSerializable = true };
+            var ProtocolVersionR0 = new Item<byte>(BStatusR0) { UniqueName = "ProtocolVersionR0", Name = "ProtocolVersion", ValueIsWritable = true, IsSerializable = true };
+            var ColibriImageVersionR0 = new Item<ushort>(BStatusR0) { UniqueName = "ColibriImageVersionR0", Name = "ColibriImageVersion", GuiLevel = GuiLevelEnum.Specialist, ValueIsWritable = true, IsSerializable = true };
+            var ColibriAppVersionR0 = new Item<ushort>(BStatusR0) { UniqueName = "ColibriAppVersionR0", Name = "ColibriAppVersion", GuiLevel = GuiLevelEnum.Specialist, ValueIsWritable = true, IsSerializable = true };
 
-            var _0_3 = new ItemAdapter<String>() { UniqueName = "ColibriImageVersionGuiR0", Name = "ColibriImageVersionGuiR0" };
-            var _0_4 = new ItemAdapter<String>() { UniqueName = "ColibriAppVersionGuiR0", Name = "ColibriAppVersionGuiR0" };
+            var ColibriImageVersionGuiR0 = new ItemAdapter<String>() { UniqueName = "ColibriImageVersionGuiR0", Name = "ColibriImageVersionGuiR0" };
+            var ColibriAppVersionGuiR0 = new ItemAdapter<String>() { UniqueName = "ColibriAppVersionGuiR0", Name = "ColibriAppVersionGuiR0" };
             
             // Children are added in protocol order: version byte, then image and app versions.
             // Adding them in another order would likely change the serialized field order.
-            _0.Children.Add(_0_0);
-            _0.Children.Add(_0_1);
-            _0.Children.Add(_0_2);
+            BStatusR0.Children.Add(ProtocolVersionR0);
+            BStatusR0.Children.Add(ColibriImageVersionR0);
+            BStatusR0.Children.Add(ColibriAppVersionR0);
 
             // Gui
-            _0_3.Dependencies.Add(_0_1);
+            ColibriImageVersionGuiR0.Dependencies.Add(ColibriImageVersionR0);
             // Display text is computed on each read from the raw BCD value, so it follows changes
             // to the image version. The adapter lists it as a dependency.
-            _0_3.Getter = () => _0_1.ValueTyped.Bcd2MajorMinor();
-            _0.Children.Add(_0_3);
+            ColibriImageVersionGuiR0.Getter = () => ColibriImageVersionR0.ValueTyped.Bcd2MajorMinor();
+            BStatusR0.Children.Add(ColibriImageVersionGuiR0);
 
-            _0_4.Dependencies.Add(_0_2);
-            _0_4.Getter = () => _0_2.ValueTyped.Bcd2MajorMinor();
-            _0.Children.Add(_0_4);
+            ColibriAppVersionGuiR0.Dependencies.Add(ColibriAppVersionR0);
+            ColibriAppVersionGuiR0.Getter = () => ColibriAppVersionR0.ValueTyped.Bcd2MajorMinor();
+            BStatusR0.Children.Add(ColibriAppVersionGuiR0);
 
             // Data casts RootBlock[0] to CStatus, so this slot must always hold a CStatus.
-            RootBlock[0] = _0;
+            RootBlock[0] = BStatusR0;
         }
 
         // Rootblock hardcoded cast

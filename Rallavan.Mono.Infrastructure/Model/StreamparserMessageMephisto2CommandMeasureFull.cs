@@ -21,8 +21,8 @@ namespace Rallavan.Mono.Infrastructure.Model
             // everything from the last 'R' onward.
             CStartFullMeasuring cStartFullMeasuring = new CStartFullMeasuring() { Name = "StartFullMeasuringR0", UniqueName = "StartFullMeasuringR0" };
 
-            Item<OptionFullMeasureId> iemOptions = new Item<OptionFullMeasureId>(cStartFullMeasuring) { UniqueName = "OptionsR0", Name = "Options", ValueIsWritable = true, IsSerializable = true };
-            cStartFullMeasuring.Children.Add(iemOptions);
+            Item<OptionFullMeasureId> itemOptions = new Item<OptionFullMeasureId>(cStartFullMeasuring) { UniqueName = "OptionsR0", Name = "Options", ValueIsWritable = true, IsSerializable = true };
+            cStartFullMeasuring.Children.Add(itemOptions);
 
             // Data casts slot 0 back to CStartFullMeasuring, so this slot must hold that type.
             base.RootBlock[0] = cStartFullMeasuring;

@@ -89,7 +89,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 {
                     string line;
                     bool flag = false;
-                    int complains = 0;
+                    int fixpointRowCount = 0;
                     int countActual = 0;
                     while ((line = sr.ReadLine()) != null)
                     {
@@ -102,9 +102,9 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                             wholeFile.AppendLine(line);
                             line = sr.ReadLine();
                             wholeFile.AppendLine(line);
-                            complains = Convert.ToInt32(line);
+                            fixpointRowCount = Convert.ToInt32(line);
                         }
-                        else if (flag == true && countActual < complains && line.Contains('\t'))
+                        else if (flag == true && countActual < fixpointRowCount && line.Contains('\t'))
                         {
                             string[] values = null;
                             values = (line.Split('\t'));
@@ -129,7 +129,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                             wholeFile.AppendLine();
                             countActual++;
                         }
-                        else if (flag == true && countActual < complains && line.Contains(';'))
+                        else if (flag == true && countActual < fixpointRowCount && line.Contains(';'))
                         {
                             string[] values = null;
                             values = (line.Split(';'));
