@@ -49,9 +49,13 @@ namespace Rallavan.Mono.GeoHst.Service
                                      where f.Selected
                                      select new { f, t }).Select(f => f.t.Id).ToArray();
                 var filesCount = selectedFiles.Count();
+                if (filesCount == 0)
+                {
+                    error = "No selected file holds a track.";
+                    return false;
+                }
                 // Up to three selected tracks are used; missing slots repeat the first id so the
-                // track filter still works. No selection throws IndexOutOfRangeException here, and
-                // tracks beyond the third are ignored.
+                // track filter still works, and tracks beyond the third are ignored.
                 var track1 = selectedFiles[0];
                 var track2 = selectedFiles[0];
                 var track3 = selectedFiles[0];
@@ -117,8 +121,8 @@ namespace Rallavan.Mono.GeoHst.Service
                             if (headerReached && countZeilenFixpunktwerte < anzahlVersicherung)
                             {
                                 // Keeps the first 90 characters, the reference-point columns
-                                // before the measured values, and replaces the rest with fresh
-                                // measured values. A line shorter than 90 characters throws here.
+                                // before the measured values (the full export writes them 90 wide
+                                // too), and replaces the rest with fresh measured values.
                                 line = line.Substring(0, 90);
                                 sb.Append(line);
                                 // Measured values are written only when actual D0 is non-zero, so
@@ -143,9 +147,8 @@ namespace Rallavan.Mono.GeoHst.Service
                     }
                 }
 
-                // Opens without truncation, so if the new text is shorter than the old file, the
-                // old trailing bytes remain after it.
-                using (var fsSource = new FileStream(filename, FileMode.Open, FileAccess.ReadWrite))
+                // FileMode.Create truncates the file, so the new text replaces it in full.
+                using (var fsSource = new FileStream(filename, FileMode.Create, FileAccess.ReadWrite))
                 {
                     // Encoding.Latin1 is the ANSI encoding the StreamReader above reads with, so
                     // non-ASCII characters keep their bytes on rewrite.
@@ -165,6 +168,11 @@ namespace Rallavan.Mono.GeoHst.Service
                                      where f.Selected
                                      select new { f, t }).Select(f => f.t.Id).ToArray();
                 var filesCount = selectedFiles.Count();
+                if (filesCount == 0)
+                {
+                    error = "No selected file holds a track.";
+                    return false;
+                }
                 var track1 = selectedFiles[0];
                 var track2 = selectedFiles[0];
                 var track3 = selectedFiles[0];
@@ -179,9 +187,9 @@ namespace Rallavan.Mono.GeoHst.Service
 
 
                 // Uses the name of the first selected file for the CIDENT line; the header values
-                // below come from the first track overall, not necessarily a selected one.
+                // below come from the first selected track.
                 var fileNameSelected = _trackGeoDataSet.Files.Where(f => f.Selected).ElementAt(0).Name;
-                var header = _trackGeoDataSet.Tracks.Select(h => h);
+                var header = _trackGeoDataSet.Tracks.Where(h => h.Id == track1);
                 var sbPlanum = new StringBuilder();
                 // Header Plandaten
                 sbPlanum.Append("C ");
@@ -199,7 +207,7 @@ namespace Rallavan.Mono.GeoHst.Service
                 sbPlanum.Append(header.ElementAt(0).IsAuthorNull() ? "fehlt" : header.ElementAt(0).Author);
                 sbPlanum.AppendLine();
 
-                var horizontal = _trackGeoDataSet.Horizontals.Select(hg => hg);
+                var horizontal = _trackGeoDataSet.Horizontals.Where(hg => hg.TrackId == track1 || hg.TrackId == track2 || hg.TrackId == track3);
                 sbPlanum.AppendLine("GEOMETRIE");
                 // The count covers the horizontal elements plus the start and end km lines written
                 // around them, e.g. 3 elements give 5.
@@ -246,13 +254,14 @@ namespace Rallavan.Mono.GeoHst.Service
                 foreach (var item in fixpoints)
                 {
                     sbPlanum.Append(item.km.ToString("#0.0000").PadLeft(15, ' '));
-                    // Point name column is 14 wide, so the 90-character prefix kept on refresh is
-                    // 15 + 14 + 3 × 15 + 16 leftover; this prefix width only matches when name and
-                    // value columns do not overflow their padding.
+                    // Point name column is 14 wide, so a zero column 16 wide fills the
+                    // 90-character prefix kept on refresh (15 + 14 + 3 × 15 + 16); this prefix
+                    // width only matches when name and value columns do not overflow their padding.
                     sbPlanum.Append(item.pointName.PadLeft(14, ' '));
                     sbPlanum.Append(item.targetDh.ToString("#0.0000").PadLeft(15, ' '));
                     sbPlanum.Append(item.targetD0.ToString("#0.0000").PadLeft(15, ' '));
                     sbPlanum.Append(item.targetCant.ToString("#0.0000").PadLeft(15, ' '));
+                    sbPlanum.Append("0.0000".PadLeft(16, ' '));
                     if (item.actualD0 != 0)
                     {
                         sbPlanum.Append(item.actualD0.ToString("#0.0000").PadLeft(15, ' '));
@@ -277,7 +286,7 @@ namespace Rallavan.Mono.GeoHst.Service
                 }
 
 
-                var switches = _trackGeoDataSet.Switches.Select(w => w);
+                var switches = _trackGeoDataSet.Switches.Where(w => w.TrackId == track1 || w.TrackId == track2 || w.TrackId == track3);
                 sbPlanum.AppendLine("WEICHEN");
                 sbPlanum.AppendLine(switches.Count().ToString().PadLeft(5, ' '));
                 foreach (var item in switches)
@@ -298,7 +307,7 @@ namespace Rallavan.Mono.GeoHst.Service
                     sbPlanum.AppendLine();
                 }
 
-                var verticals = _trackGeoDataSet.Verticals.Select(l => l);
+                var verticals = _trackGeoDataSet.Verticals.Where(l => l.TrackId == track1 || l.TrackId == track2 || l.TrackId == track3);
                 sbPlanum.AppendLine("LAENGENPROFIL");
                 sbPlanum.AppendLine(verticals.Count().ToString().PadLeft(5, ' '));
                 foreach (var item in verticals)
@@ -311,7 +320,7 @@ namespace Rallavan.Mono.GeoHst.Service
                     sbPlanum.AppendLine();
                 }
 
-                var cants = _trackGeoDataSet.Cants.Select(u => u);
+                var cants = _trackGeoDataSet.Cants.Where(u => u.TrackId == track1 || u.TrackId == track2 || u.TrackId == track3);
                 sbPlanum.AppendLine("UEBERHOEHUNG");
                 sbPlanum.AppendLine(cants.Count().ToString().PadLeft(5, ' '));
                 foreach (var item in cants)
@@ -332,9 +341,7 @@ namespace Rallavan.Mono.GeoHst.Service
                     outfile.Write(sbPlanum.ToString());
                 }
             }
-            // Returns false on both paths and error stays empty, so the result does not report
-            // success.
-            return false;
+            return true;
         }
     }
 }

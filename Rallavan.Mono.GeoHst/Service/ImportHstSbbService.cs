@@ -180,29 +180,29 @@ namespace Rallavan.Mono.GeoHst.Service
                         // starting at 1, 16, 31, 46, 61 and 76. Character 0 is skipped.
                         lineColumns[0] = line.Substring(1, 14);
 
-                        // A line that ends inside a field makes Substring throw. The whole read
-                        // then returns null, and the import is rolled back.
+                        // A line that ends inside a field gives that field's characters up to
+                        // its end.
                         if (line.Length > 16)
                         {
-                            lineColumns[1] = line.Substring(16, 14);
+                            lineColumns[1] = line.Substring(16, Math.Min(14, line.Length - 16));
                         }
 
                         if (line.Length > 31)
                         {
-                            lineColumns[2] = line.Substring(31, 14);
+                            lineColumns[2] = line.Substring(31, Math.Min(14, line.Length - 31));
                         }
 
                         if (line.Length > 46)
                         {
-                            lineColumns[3] = line.Substring(46, 14);
+                            lineColumns[3] = line.Substring(46, Math.Min(14, line.Length - 46));
                         }
                         if (line.Length > 61)
                         {
-                            lineColumns[4] = line.Substring(61, 14);
+                            lineColumns[4] = line.Substring(61, Math.Min(14, line.Length - 61));
                         }
                         if (line.Length > 76)
                         {
-                            lineColumns[5] = line.Substring(76, 14);
+                            lineColumns[5] = line.Substring(76, Math.Min(14, line.Length - 76));
                         }
                     }
 

@@ -205,11 +205,13 @@ namespace Rallavan.Tests
         [Fact]
         public void ExportingToANewSbbHstFileWritesTheWholeGeometry()
         {
+            // another file in the model gives neither header nor rows
+            Importer("ImportHstRallavanService").TryParse(RallavanHst(), "other.hst", out _);
             Importer("ImportHstSbbService").TryParse(Bytes(SbbHstLines()), "track.hst", out _);
-            SelectAllFiles();
+            Model.Files.Single(f => f.Name == "track.hst").Selected = true;
             var path = Path.Combine(_dir, "new.hst");
 
-            Exporter("ExportHstSbbService").TryExportSelected(path, out _);
+            Assert.True(Exporter("ExportHstSbbService").TryExportSelected(path, out _));
 
             var lines = File.ReadAllLines(path);
             Assert.Equal(new[]
@@ -222,8 +224,8 @@ namespace Rallavan.Tests
                 Row("1200.0000", "300.0000", "500.0000", "500.0000", "200.0000"),
                 Row("1500"),
                 "End Km", "VERSICHERUNG", "    2",
-                Row("1050.0000") + "P1".PadLeft(14) + Row("0.2000", "1.5000", "0.0800"),
-                Row("1250.0000") + "P2".PadLeft(14) + Row("-0.1000", "2.1000", "0.0000"),
+                Row("1050.0000") + "P1".PadLeft(14) + Row("0.2000", "1.5000", "0.0800") + "0.0000".PadLeft(16),
+                Row("1250.0000") + "P2".PadLeft(14) + Row("-0.1000", "2.1000", "0.0000") + "0.0000".PadLeft(16),
                 "VERMASSUNG", "    2",
                 Row("1050.0000", "0.0000", "0.0000", "0.0000", "50.0000"),
                 Row("1250.0000", "0.0000", "0.0000", "0.0000", "250.0000"),
@@ -244,7 +246,7 @@ namespace Rallavan.Tests
             Measure("P1", 1.502, 0.198, 0.079, "ok");
             SelectAllFiles();
 
-            Exporter("ExportHstSbbService").TryExportSelected(path, out _);
+            Assert.True(Exporter("ExportHstSbbService").TryExportSelected(path, out _));
 
             // the first 90 characters of a fixpoint row stay; a point without a measured D0 gets nothing
             var expected = (string[])original.Clone();
@@ -253,17 +255,72 @@ namespace Rallavan.Tests
         }
 
         [Fact]
-        public void ExportingToANewCalvavexHstFileWritesTargetAndMeasuredValues()
+        public void RefreshingAFileOfTheFullSbbExportReplacesItsMeasuredValues()
         {
-            Importer("ImportHstRallavanService").TryParse(RallavanHst(), "track.hst", out _);
+            Importer("ImportHstSbbService").TryParse(Bytes(SbbHstLines()), "track.hst", out _);
             SelectAllFiles();
             var path = Path.Combine(_dir, "new.hst");
+            var exporter = Exporter("ExportHstSbbService");
+            exporter.TryExportSelected(path, out _);
+            var written = File.ReadAllLines(path);
+            var p1 = Array.IndexOf(written, "VERSICHERUNG") + 2;
+            Measure("P1", 1.502, 0.198, 0.079, "ok");
 
-            Exporter("ExportHstRallavanService").TryExportSelected(path, out _);
+            Assert.True(exporter.TryExportSelected(path, out _));
+            Assert.Equal(written[p1] + Row("1.5020", "0.1980", "0.0790"), File.ReadAllLines(path)[p1]);
+
+            // without the measured value the file is again as the full export wrote it, nothing left behind
+            Model.FixpointsActual.Single().Delete();
+            Model.AcceptChanges();
+            Assert.True(exporter.TryExportSelected(path, out _));
+            Assert.Equal(written, File.ReadAllLines(path));
+        }
+
+        [Fact]
+        public void AnSbbHstFileWhoseRowsEndInAShortFieldIsRead()
+        {
+            // fixpoint rows as the full export wrote them without its zero column: the cant ends at 74
+            var lines = SbbHstLines();
+            lines[10] = Row("1050.0000") + "P1".PadLeft(14) + Row("0.2000", "1.5000", "80.0000");
+            lines[11] = Row("1250.0000") + "P2".PadLeft(14) + Row("-0.1000", "2.1000", "0.0000");
+
+            Assert.True(Importer("ImportHstSbbService").TryParse(Bytes(lines), "track.hst", out _));
+            Assert.Equal(new[] { ("P1", 1.5, 0.2, 0.08), ("P2", 2.1, -0.1, 0.0) },
+                Model.FixpointsTarget.Select(fp => (fp.PointName, fp.D0, fp.Dh, fp.Cant)));
+        }
+
+        [Fact]
+        public void HstExportsWithNoTrackSelectedSayItAndWriteNothing()
+        {
+            Importer("ImportHstSbbService").TryParse(Bytes(SbbHstLines()), "track.hst", out _);
+            var existing = Write("old.hst", RallavanHst());
+
+            foreach (var name in new[] { "ExportHstSbbService", "ExportHstRallavanService" })
+            {
+                Assert.False(Exporter(name).TryExportSelected(Path.Combine(_dir, "new.hst"), out var error));
+                Assert.NotEmpty(error);
+                Assert.False(Exporter(name).TryExportSelected(existing, out error));
+                Assert.NotEmpty(error);
+            }
+            Assert.Single(Directory.GetFiles(_dir));
+            Assert.Equal(RallavanHst(), File.ReadAllBytes(existing));
+        }
+
+        [Fact]
+        public void ExportingToANewCalvavexHstFileWritesTargetAndMeasuredValues()
+        {
+            // another file in the model gives neither header nor rows
+            Importer("ImportHstSbbService").TryParse(Bytes(SbbHstLines()), "other.hst", out _);
+            Importer("ImportHstRallavanService").TryParse(RallavanHst(), "track.hst", out _);
+            Model.Files.Single(f => f.Name == "track.hst").Selected = true;
+            var path = Path.Combine(_dir, "new.hst");
+
+            Assert.True(Exporter("ExportHstRallavanService").TryExportSelected(path, out _));
 
             var lines = File.ReadAllLines(path);
             Assert.Equal(new[] { "GEOMDATAHEAD", "Bahngeselschaft", "L100", "Track A", "12/14/2026 00:00:00", "Datum 2", "1000", "1500" },
                 lines.Take(8));
+            Assert.Equal("Probe", lines[13]);
             Assert.Equal(new[] { "HGEOMETRIE", "2", "1000;200;0;0;0;0", "1200;300;500;500;200;1" }, lines.Skip(14).Take(4));
             // the position stays in column 7, so the measured values follow in columns 8 to 11
             var fixpoints = Array.IndexOf(lines, "VERSICHERUNG");
@@ -279,7 +336,7 @@ namespace Rallavan.Tests
             Importer("ImportHstRallavanService").TryParse(File.ReadAllBytes(path), "track.hst", out _);
             SelectAllFiles();
 
-            Exporter("ExportHstRallavanService").TryExportSelected(path, out _);
+            Assert.True(Exporter("ExportHstRallavanService").TryExportSelected(path, out _));
 
             // seven target fields stay, the measured D0, Dh and cant follow in the importer's order
             var expected = RallavanHstLines();

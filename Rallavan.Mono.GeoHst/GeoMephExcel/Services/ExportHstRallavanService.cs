@@ -51,8 +51,11 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 (f, t) => new { f, t }).Where(f => f.f.Selected).Select(f => f.t.Id).ToArray();
 
                 int coutMeasured = Ids.Count();
-                // An empty selection leaves Ids empty, so Ids[0] throws before any file is read or
-                // written.
+                if (coutMeasured == 0)
+                {
+                    error = "No selected file holds a track.";
+                    return false;
+                }
                 int trackBegin = Ids[0];
                 // With one or two selected tracks the missing middle and end ids repeat the first
                 // id, so the track filter below still matches only the tracks that exist.
@@ -171,12 +174,16 @@ namespace Rallavan.Mono.GeoMephExcel.Services
             }
             else
             {
-                // This branch repeats the track selection above and fails the same way when
-                // nothing is selected.
+                // This branch repeats the track selection above and its check of an empty one.
                 int[] Ids = _trackGeoDataSet.Files.Join(_trackGeoDataSet.Tracks, f => f.Id, t => t.FileId,
                 (f, t) => new { f, t }).Where(f => f.f.Selected).Select(f => f.t.Id).ToArray();
 
                 int coutMeasured = Ids.Count();
+                if (coutMeasured == 0)
+                {
+                    error = "No selected file holds a track.";
+                    return false;
+                }
                 int trackBegin = Ids[0];
                 int trackMiddle = Ids[0];
                 int trackEnd = Ids[0];
@@ -193,9 +200,8 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 // The selected file name is computed but not used in what is written.
                 var fileName = _trackGeoDataSet.Files.Where(f => f.Selected).ElementAt(0).Name;
 
-                // The header takes its values from the first row of the whole Tracks table, not
-                // from the selected tracks.
-                EnumerableRowCollection<TrackGeoModel.TracksRow> selectedTracks = _trackGeoDataSet.Tracks.Select(h => h);
+                // The header takes its values from the first selected track.
+                EnumerableRowCollection<TrackGeoModel.TracksRow> selectedTracks = _trackGeoDataSet.Tracks.Where(h => h.Id == trackBegin);
 
                 //HEADER
                 emptyFile.AppendLine("GEOMDATAHEAD");
@@ -218,10 +224,9 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 emptyFile.AppendLine(selectedTracks.ElementAt(0).IsCommentsNull() ? "-" : selectedTracks.ElementAt(0).Comments);
 
                 //HORIZONTALS ("HGEOMETRIE")
-                var selectedHorizontals = _trackGeoDataSet.Horizontals.Select(hg => hg);
-                // Each section is a title line, a row count line and then that many rows;
-                // Horizontals, Verticals, Cants and Switches are written for the whole model, not
-                // filtered by track.
+                var selectedHorizontals = _trackGeoDataSet.Horizontals.Where(hg => hg.TrackId == trackBegin || hg.TrackId == trackMiddle || hg.TrackId == trackEnd);
+                // Each section is a title line, a row count line and then that many rows of the
+                // chosen tracks, as the fixpoints below.
                 emptyFile.AppendLine("HGEOMETRIE");
                 emptyFile.AppendLine(selectedHorizontals.Count().ToString());
                 foreach (var item in selectedHorizontals)
@@ -241,7 +246,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 }
 
                 //VERTICALS ("LAENGENPROFIL")
-                var selectedVerticals = _trackGeoDataSet.Verticals.Select(l => l);
+                var selectedVerticals = _trackGeoDataSet.Verticals.Where(l => l.TrackId == trackBegin || l.TrackId == trackMiddle || l.TrackId == trackEnd);
                 emptyFile.AppendLine("LAENGENPROFIL");
                 emptyFile.AppendLine(selectedVerticals.Count().ToString());
                 foreach (var item in selectedVerticals)
@@ -261,7 +266,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 }
 
                 //CANTS ("UEBERHOEHUNG"); 
-                var selectedCants = _trackGeoDataSet.Cants.Select(u => u);
+                var selectedCants = _trackGeoDataSet.Cants.Where(u => u.TrackId == trackBegin || u.TrackId == trackMiddle || u.TrackId == trackEnd);
                 emptyFile.AppendLine("UEBERHOEHUNG");
                 emptyFile.AppendLine(selectedCants.Count().ToString());
                 foreach (var item in selectedCants)
@@ -337,7 +342,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                 }
 
                 //SWITCHES ("WEICHEN")
-                var selectedSwitches = _trackGeoDataSet.Switches.Select(w => w);
+                var selectedSwitches = _trackGeoDataSet.Switches.Where(w => w.TrackId == trackBegin || w.TrackId == trackMiddle || w.TrackId == trackEnd);
                 emptyFile.AppendLine("WEICHEN");
                 emptyFile.AppendLine(selectedSwitches.Count().ToString());
                 foreach (var item in selectedSwitches)
@@ -357,9 +362,7 @@ namespace Rallavan.Mono.GeoMephExcel.Services
                     sw.Write(emptyFile.ToString());
                 }
             }
-            // The method returns false even after a complete write, and error is never set, so
-            // callers cannot tell success from failure by either.
-            return false;
+            return true;
         }
     }
 }
