@@ -28,24 +28,24 @@ namespace Rallavan.Mono.ModelRepository
         {
             double xShift = 0, zShift = 0;
             double angle = 0;
-            // Only LIN and KONVEX move along the element. Every other type gives no shift and no
-            // arc angle, so only the SlopeBegin rotation applies.
+            // Only LIN, KONVEX and KONKAV move along the element. Every other type gives no shift
+            // and no arc angle, so only the SlopeBegin rotation applies.
             switch ((TrackGeoModelGeoType)vertical.Type)
             {
                 case TrackGeoModelGeoType.LIN:
                     xShift = pos3D;
                     break;
                 case TrackGeoModelGeoType.KONVEX:
-                    // The radius is negated before the arc formulas. For example, with Radius 1000
-                    // and pos3D 100: x = -1000*sin(-0.1) ≈ 99.83, z = -1000 + 1000*cos(0.1) ≈
-                    // -4.996, and the angle is -0.1 rad.
-                    var radiusHelp = -vertical.Radius;
+                case TrackGeoModelGeoType.KONKAV:
+                    // A convex radius is negated before the arc formulas. For example, with Radius
+                    // 1000 and pos3D 100: x = -1000*sin(-0.1) ≈ 99.83, z = -1000 + 1000*cos(0.1) ≈
+                    // -4.996, and the angle is -0.1 rad; a concave one rises by the same 4.996.
+                    var radiusHelp = vertical.Type == (int)TrackGeoModelGeoType.KONKAV ? vertical.Radius : -vertical.Radius;
                     var posHelp = pos3D;
                     xShift = radiusHelp * Math.Sin(posHelp / radiusHelp);
                     zShift = radiusHelp - radiusHelp * Math.Cos(posHelp / radiusHelp);
                     angle = posHelp / radiusHelp;
                     break;
-                case TrackGeoModelGeoType.KONKAV:
                 case TrackGeoModelGeoType.ENDE:
                 case TrackGeoModelGeoType.NOTEXISTING:
                 case TrackGeoModelGeoType.PARA:
@@ -189,8 +189,7 @@ namespace Rallavan.Mono.ModelRepository
 
         private static void AdjustFixPt(TrackGeoModel model, int trackId)
         {
-            // Only 3D fields that already have a value are rescaled. Null 3D fields stay null even
-            // when the survey value is set.
+            // Each 3D field is computed from its survey value where that is set.
             var rows = model.FixpointsTarget.Where(r => r.TrackId == trackId);
             foreach (var row in rows)
             {
@@ -198,15 +197,15 @@ namespace Rallavan.Mono.ModelRepository
                 {
                     row.Pos3D = row.Pos * TodoFactor;
                 }
-                if (!row.IsX3DNull())
+                if (!row.IsNull("X"))
                 {
                     row.X3D = row.X * TodoFactor;
                 }
-                if (!row.IsY3DNull())
+                if (!row.IsNull("Y"))
                 {
                     row.Y3D = row.Y * TodoFactor;
                 }
-                if (!row.IsZ3DNull())
+                if (!row.IsNull("Z"))
                 {
                     row.Z3D = row.Z * TodoFactor;
                 }
@@ -214,15 +213,15 @@ namespace Rallavan.Mono.ModelRepository
             var rows2 = model.FixpointsActual.Where(r => r.TrackId == trackId);
             foreach (var row2 in rows2)
             {
-                if (!row2.IsX3DNull())
+                if (!row2.IsNull("X"))
                 {
                     row2.X3D = row2.X * TodoFactor;
                 }
-                if (!row2.IsY3DNull())
+                if (!row2.IsNull("Y"))
                 {
                     row2.Y3D = row2.Y * TodoFactor;
                 }
-                if (!row2.IsZ3DNull())
+                if (!row2.IsNull("Z"))
                 {
                     row2.Z3D = row2.Z * TodoFactor;
                 }
@@ -239,14 +238,14 @@ namespace Rallavan.Mono.ModelRepository
 
         private static void AdjustDxDy(TrackGeoModel model, int trackId)
         {
-            // XBegin3D and YBegin3D are written only where they are already non-null.
+            // XBegin3D and YBegin3D are written where XBegin and YBegin are set.
             foreach (var hori in model.Horizontals.Where(r => r.TrackId == trackId).OrderBy(r => r.PosBegin))
             {
-                if (!hori.IsXBegin3DNull())
+                if (!hori.IsNull("XBegin"))
                 {
                     hori.XBegin3D = hori.XBegin * TodoFactor;
                 }
-                if (!hori.IsYBegin3DNull())
+                if (!hori.IsNull("YBegin"))
                 {
                     hori.YBegin3D = hori.YBegin * TodoFactor;
                 }
@@ -260,9 +259,10 @@ namespace Rallavan.Mono.ModelRepository
             var fixPtTarget = model.FixpointsTarget.Where(r => r.TrackId == trackId);
             if (verts.Count() > 0)
             {
-                double posCurrent = verts.First().Pos3D;
-                // Sampling stops at whichever ends first, the vertical profile or the horizontal
-                // alignment. The Last() calls throw when the track has no horizontals.
+                double posCurrent = Math.Max(verts.First().Pos3D, horis.First().PosBegin3D);
+                // Sampling starts where both the vertical profile and the horizontal alignment
+                // have begun and stops at whichever ends first. The First() and Last() calls throw
+                // when the track has no horizontals.
                 double lengthTotal = Math.Min(verts.Last().Pos3D + verts.Last().Length3D, horis.Last().PosBegin3D + horis.Last().Length3D);
                 // This is a do-while loop, so the start point is always written, even when
                 // lengthTotal is not past it.
@@ -280,8 +280,8 @@ namespace Rallavan.Mono.ModelRepository
 
                     // Points take X and Y from the horizontal chain but Z from the vertical chain.
                     // The horizontal chain only translates along X, so its Z stays at the chain
-                    // origin.
-                    var hori = horis.Where(r => r.PosBegin3D <= posCurrent && (r.PosBegin3D + r.Length3D) > posCurrent).First();
+                    // origin. In a gap between horizontals the one before it goes on.
+                    var hori = horis.Where(r => r.PosBegin3D <= posCurrent && (r.PosBegin3D + r.Length3D) > posCurrent).FirstOrDefault() ?? horis.Last(r => r.PosBegin3D <= posCurrent);
                     posRel = posCurrent - hori.PosBegin3D;
                     transCurrent = new Transform3DGroup { Children = { TransformationPosToBeginHorizontal(hori, posRel), TRepository[hori]}};
                     Point3D pos3DTranslated = transCurrent.Transform(new Point3D());

@@ -80,22 +80,65 @@ namespace Rallavan.Tests
             Assert.Null(model.GetChanges());
         }
 
-        [Fact]
-        public void AConvexVerticalCurveDropsByTheArcHeight()
+        [Theory]
+        [InlineData(TrackGeoModelGeoType.KONVEX, -1)]
+        [InlineData(TrackGeoModelGeoType.KONKAV, 1)]
+        public void AVerticalCurveDropsOrRisesByTheArcHeight(TrackGeoModelGeoType type, double sign)
         {
             var repository = Repository();
             var model = repository.Model;
             var track = AddTrack(model, true);
             AddHorizontal(model, track.Id, 0, 100, 0);
-            AddVertical(model, track.Id, TrackGeoModelGeoType.KONVEX, 100, 1000, 0);
+            AddVertical(model, track.Id, type, 100, 1000, 0);
 
             repository.CalculateSelectedTracks3D(50);
 
-            // Radius 1000: z = -1000 * (1 - cos(pos / 1000)), so -1.2497396050 at 50 and
-            // -4.9958347220 at 100; the track ends at 100.1.
+            // Radius 1000: a convex curve drops, a concave one rises by 1000 * (1 - cos(pos / 1000)),
+            // so 1.2497396050 at 50 and 4.9958347220 at 100; the track ends at 100.1.
             var points = model.TrackPoints.OrderBy(p => p.Pos3D).ToArray();
             Assert.Equal(new[] { 0d, 50, 100 }, points.Select(p => p.Pos3D));
-            Assert.Equal(new[] { 0, -1.2497396050, -4.9958347220 }, points.Select(p => System.Math.Round(p.Z3D, 10)));
+            Assert.Equal(new[] { 0, sign * 1.2497396050, sign * 4.9958347220 }, points.Select(p => System.Math.Round(p.Z3D, 10)));
+        }
+
+        [Fact]
+        public void SamplingStartsWhereBothProfilesHaveBegunAndGoesOnThroughAHorizontalGap()
+        {
+            var repository = Repository();
+            var model = repository.Model;
+            var track = AddTrack(model, true);
+            AddHorizontal(model, track.Id, 5, 5, 0);
+            AddHorizontal(model, track.Id, 15, 5, 0);
+            AddVertical(model, track.Id, TrackGeoModelGeoType.LIN, 20, 0, 0);
+
+            repository.CalculateSelectedTracks3D(4);
+
+            // the horizontals begin at 5.005 and leave a gap from 10.01 to 15.015
+            var points = model.TrackPoints.OrderBy(p => p.Pos3D).ToArray();
+            Assert.Equal(new[] { 5.005, 9.005, 13.005, 15.015, 19.015 }, points.Select(p => System.Math.Round(p.Pos3D, 9)));
+        }
+
+        [Fact]
+        public void SurveyCoordinatesOfFixpointsAndHorizontalBeginsGetTheir3DValues()
+        {
+            var repository = Repository();
+            var model = repository.Model;
+            var track = AddTrack(model, true);
+            AddHorizontal(model, track.Id, 0, 10, 0);
+            AddVertical(model, track.Id, TrackGeoModelGeoType.LIN, 10, 0, 0);
+            var horizontal = model.Horizontals.Single();
+            horizontal.XBegin = 100;
+            horizontal.YBegin = 200;
+            var target = model.FixpointsTarget.NewFixpointsTargetRow();
+            target.TrackId = track.Id;
+            target.X = 1000;
+            target.Y = 2000;
+            target.Z = 300;
+            model.FixpointsTarget.Rows.Add(target);
+
+            repository.CalculateSelectedTracks3D(5);
+
+            Assert.Equal((100.1, 200.2), (horizontal.XBegin3D, horizontal.YBegin3D));
+            Assert.Equal((1001.0, 2002.0, 300.3), (System.Math.Round(target.X3D, 9), System.Math.Round(target.Y3D, 9), System.Math.Round(target.Z3D, 9)));
         }
 
         [Fact]
