@@ -180,7 +180,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 		}
 	}
 	/// <summary>
-	/// Command carrying the clock value as five ushort fields.
+	/// Command carrying the clock value as six ushort fields.
 	/// </summary>
 	public class StreamparserMessageMephistoSrvCommandSetTime : StreamparserMessage
 	{
@@ -191,11 +191,11 @@ namespace Rallavan.Mono.Infrastructure.Model
 			
 			
 			CSetTime childBlockSetTimeR0 = new CSetTime() { Name = "SetTimeR0", UniqueName = "SetTimeR0" };			
-			// No hour field is defined here; the block holds year, month, day, minute and second
-			// only, in that order.
+			// The block holds year, month, day, hour, minute and second, in that order.
 			Item<ushort> childYearR0 = new Item<ushort>(childBlockSetTimeR0) {	UniqueName = "YearR0"  , Name = "Year", ValueIsWritable = true, IsSerializable = true};			
 			Item<ushort> childMonthR0 = new Item<ushort>(childBlockSetTimeR0) {	UniqueName = "MonthR0"  , Name = "Month", ValueIsWritable = true, IsSerializable = true};			
 			Item<ushort> childDayR0 = new Item<ushort>(childBlockSetTimeR0) {	UniqueName = "DayR0"  , Name = "Day", ValueIsWritable = true, IsSerializable = true};			
+			Item<ushort> childHourR0 = new Item<ushort>(childBlockSetTimeR0) {	UniqueName = "HourR0"  , Name = "Hour", ValueIsWritable = true, IsSerializable = true};			
 			Item<ushort> childMinuteR0 = new Item<ushort>(childBlockSetTimeR0) {	UniqueName = "MinuteR0"  , Name = "Minute", ValueIsWritable = true, IsSerializable = true};			
 			Item<ushort> childSecondR0 = new Item<ushort>(childBlockSetTimeR0) {	UniqueName = "SecondR0"  , Name = "Second", ValueIsWritable = true, IsSerializable = true};			
 
@@ -204,6 +204,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 			childBlockSetTimeR0.Children.Add(childYearR0);       
 			childBlockSetTimeR0.Children.Add(childMonthR0);       
 			childBlockSetTimeR0.Children.Add(childDayR0);       
+			childBlockSetTimeR0.Children.Add(childHourR0);       
 			childBlockSetTimeR0.Children.Add(childMinuteR0);       
 			childBlockSetTimeR0.Children.Add(childSecondR0);       
 		
@@ -222,6 +223,7 @@ namespace Rallavan.Mono.Infrastructure.Model
 			public ushort ItemYear { get { return (ushort)(this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Year" ).Value); } set { (this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Year" ).Value) = value; } }
 			public ushort ItemMonth { get { return (ushort)(this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Month" ).Value); } set { (this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Month" ).Value) = value; } }
 			public ushort ItemDay { get { return (ushort)(this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Day" ).Value); } set { (this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Day" ).Value) = value; } }
+			public ushort ItemHour { get { return (ushort)(this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Hour" ).Value); } set { (this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Hour" ).Value) = value; } }
 			public ushort ItemMinute { get { return (ushort)(this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Minute" ).Value); } set { (this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Minute" ).Value) = value; } }
 			public ushort ItemSecond { get { return (ushort)(this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Second" ).Value); } set { (this.Items.SingleOrDefault( i=>i.UniqueName.Contains( 'R' ) && i.UniqueName.Substring( 0, i.UniqueName.LastIndexOf( 'R' ) ) == "Second" ).Value) = value; } }
 		}

@@ -44,6 +44,11 @@ namespace Rallavan.Tests
 
             Assert.Equal(0x86, parser.Write(contrast)[0]);
             RoundTrip<StreamparserMessageMephisto1CommandContrast>(parser, contrast);
+
+            // the soft restart carries its one reset type byte
+            var restart = new StreamparserMessageMephisto1CommandRestartSoft();
+            restart.Data.ItemResetType = 2;
+            Assert.Equal(new byte[] { 0x84, 1, 0, 2 }, parser.Write(restart).Take(4));
         }
 
         [Fact]
