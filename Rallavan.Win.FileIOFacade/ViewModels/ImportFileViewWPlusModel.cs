@@ -46,10 +46,6 @@ namespace Rallavan.Win.FileIOFacade.ViewModels
 
         private void ImportAction()
         {
-            // The model is cleared before the dialog opens, so it stays empty even when the user
-            // cancels.
-            _trackGeoService.Model.Clear();
-
             // build a new file dialog for the import
             OpenFileDialog dlg = new OpenFileDialog();
 
@@ -68,6 +64,11 @@ namespace Rallavan.Win.FileIOFacade.ViewModels
             {
                 bool isParseOk = false;
                 string message;
+
+                // The loaded model is replaced by the chosen file; it is put back when no parser
+                // takes the file.
+                var loaded = _trackGeoService.Model.Copy();
+                _trackGeoService.Model.Clear();
 
                 // Index 1 is the catch-all entry, and each service is then tried until one parses.
                 if (dlg.FilterIndex == 1)
@@ -104,11 +105,18 @@ namespace Rallavan.Win.FileIOFacade.ViewModels
                     // bare file name.
                     isParseOk = _importService.ToArray()[dlg.FilterIndex - 2].TryParse(data, dlg.FileName, out message);
                 }
-            }
 
-            // This runs whether the dialog was cancelled or parsing failed. Every track is
-            // selected and 3D is calculated with argument 1.
-            Calc3D.Execute();
+                // Once a file is imported, every track is selected and 3D is calculated with
+                // argument 1.
+                if (isParseOk)
+                {
+                    Calc3D.Execute();
+                }
+                else
+                {
+                    _trackGeoService.Model.Merge(loaded);
+                }
+            }
         }
         #endregion
         // operations
